@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using QRcode_Barcode_Tool.Properties;
 
 namespace QRcode_Barcode_Tool
 {

@@ -608,9 +608,9 @@ namespace QRcode_Barcode_Tool
         /// txtSettings stays 10 px narrower and 42 px lower than gbJILU in both states, and no
         /// height ever changes.
         /// </summary>
-        private void CodeValueVisible(bool a)
+        private void CodeValueVisible(bool visible)
         {
-            if (a)
+            if (visible)
             {
                 gbValue.Visible = true;
                 gbJILU.Size = new Size() { Width = 454, Height = 168 };

@@ -197,9 +197,9 @@ namespace QRcode_Barcode_Tool
             // 
             // niconYuNew
             // 
-            this.niconYuNew.ContextMenuStrip = this.cmsMouseRight2;
-            resources.ApplyResources(this.niconYuNew, "niconYuNew");
-            this.niconYuNew.MouseClick += new System.Windows.Forms.MouseEventHandler(this.niconYuNew_MouseClick);
+            this.niconVelsaNix.ContextMenuStrip = this.cmsMouseRight2;
+            resources.ApplyResources(this.niconVelsaNix, "niconYuNew");
+            this.niconVelsaNix.MouseClick += new System.Windows.Forms.MouseEventHandler(this.niconYuNew_MouseClick);
             // 
             // t1_C4N2
             // 

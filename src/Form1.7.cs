@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using ZXing;
 using ZXing.QrCode;
-using util;
 using System.Security.Cryptography;
 
 namespace QRcode_Barcode_Tool

@@ -2,10 +2,6 @@ namespace QRcode_Barcode_Tool
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows 窗体设计器生成的代码
 
