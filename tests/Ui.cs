@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QRcode_Barcode_Tool;
+
+namespace QRcode_Barcode_Tool.Tests
+{
+    /// <summary>
+    /// The one Form1 of the test run, made as Program.Main makes it and running its own message
+    /// loop; tests drive it on that loop. Form1.form1 and dataControl's lists belong to it.
+    /// </summary>
+    public static class Ui
+    {
+        static Form1 form;
+        static readonly object gate = new object();
+
+        public static Form1 Form
+        {
+            get
+            {
+                lock (gate)
+                {
+                    if (form == null)
+                    {
+                        ManualResetEventSlim ready = new ManualResetEventSlim();
+                        Thread thread = new Thread(() =>
+                        {
+                            form = new Form1();
+                            form.Shown += (s, e) => ready.Set();
+                            Application.Run(form);
+                        });
+                        thread.SetApartmentState(ApartmentState.STA);
+                        thread.IsBackground = true;
+                        thread.Start();
+                        ready.Wait(TimeSpan.FromSeconds(60));
+                    }
+                    return form;
+                }
+            }
+        }
+
+        public static void Do(Action action) => Form.Invoke(action);
+
+        public static T Get<T>(Func<T> func) => (T)Form.Invoke(func);
+
+        /// <summary>
+        /// Runs action on the form's loop and answers every message box it shows with answer;
+        /// returns the texts of those boxes.
+        /// </summary>
+        public static List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
+        {
+            List<string> texts = new List<string>();
+            bool running = true;
+            Thread closer = new Thread(() =>
+            {
+                while (Volatile.Read(ref running))
+                {
+                    Thread.Sleep(100);
+                    Form.BeginInvoke((Action)(() =>
+                    {
+                        foreach (Form open in new List<Form>(OpenForms()))
+                        {
+                            if (open.GetType().Name != "MessageBoxForm" || !open.Visible) continue;
+                            FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                            texts.Add((string)field?.GetValue(open) ?? open.Text);
+                            open.DialogResult = answer;
+                        }
+                    }));
+                }
+            });
+            closer.IsBackground = true;
+            closer.Start();
+            try
+            {
+                Do(action);
+            }
+            finally
+            {
+                Volatile.Write(ref running, false);
+                closer.Join();
+            }
+            return texts;
+        }
+
+        public static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form open in Application.OpenForms) yield return open;
+        }
+    }
+}
