@@ -4,6 +4,10 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using QRcode_Barcode_Tool;
+using Xunit;
+
+// Every test drives the one Form1, so the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace QRcode_Barcode_Tool.Tests
 {
