@@ -1348,12 +1348,10 @@ namespace QRcode_Barcode_Tool
             {
                 // Only a nine-character code takes this branch: "@00050", two digits, then "@"
                 // (Substring(8) must equal "@" alone). For "@0005007@" the digits "07" select
-                // cmb1301.Items[7]. Substring(0, 6) throws ArgumentOutOfRangeException for codes
-                // shorter than six characters, and with Page 0 every code reaches this test.
-                // Substring(8) also throws for a six- or seven-character code that starts with
-                // "@00050", because && only skips it when the prefix differs. A null code throws
-                // NullReferenceException here.
-                if (txtCodeNew.Substring(0, 6) == "@00050" && txtCodeNew.Substring(8) == "@")
+                // cmb1301.Items[7]. With Page 0 every code reaches this test, so a code shorter
+                // than eight characters, such as "@0B@", skips it rather than throwing in
+                // Substring. A null code throws NullReferenceException here.
+                if (txtCodeNew.Length >= 8 && txtCodeNew.Substring(0, 6) == "@00050" && txtCodeNew.Substring(8) == "@")
                 {
                     // Convert.ToInt32 throws FormatException if the two characters are not digits.
                     // The parsed number must be a valid index into cmb1301.Items, or the indexer

@@ -1402,10 +1402,10 @@ namespace QRcode_Barcode_Tool
 
             if (Page == 13 || Page == 0)
             {
-                // Needs at least six characters, and eight once the prefix matches. Shorter codes
-                // throw ArgumentOutOfRangeException here, under Page 0 as well, since every code
-                // passes through this block then.
-                if (txtCodeNew.Substring(0, 6) == "060050")
+                // Under Page 0 every code passes through this block, so a code shorter than eight
+                // characters, such as "06B", skips the prefix test rather than throwing in
+                // Substring.
+                if (txtCodeNew.Length >= 8 && txtCodeNew.Substring(0, 6) == "060050")
                 {
                     // Characters 6 and 7 index cmb1301 directly: "06005012" shows Items[12].
                     // Non-digits throw FormatException, and an index past the item count throws
