@@ -653,8 +653,8 @@ namespace QRcode_Barcode_Tool
 			pbCode.BackgroundImage = tsbtnMode1.Image;
 			lblExportMessage.Visible = false;
 			MODE_2D_ContrilChange(Mode_2D);
-			// Page 15 belongs to mode 2, so mode 1 shows page 10 instead.
-			if (Page == 15)
+			// Pages 15 and 16 belong to mode 2, so mode 1 shows page 10 instead.
+			if (Page == 15 || Page == 16)
 			{
 				Page_Switch(10);
 			}
