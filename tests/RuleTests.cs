@@ -166,6 +166,7 @@ namespace QRcode_Barcode_Tool.Tests
         [InlineData(false, "@0ABC@", "@0ABC@错误")]
         public void ConversionMarksAWrongForm(bool to1D, string text, string result)
         {
+            Ui.Administrator();
             Ui.Do(() =>
             {
                 form.txtCode.Text = text;
@@ -182,6 +183,7 @@ namespace QRcode_Barcode_Tool.Tests
         [InlineData(1, "06B", "Restore Custom Defaults")]
         public void SettingCodeDecodesToItsOption(int mode, string text, string option)
         {
+            Ui.Administrator();
             Ui.Do(() =>
             {
                 (mode == 1 ? form.tsbtnMode1 : form.tsbtnMode2).PerformClick();

@@ -88,6 +88,28 @@ namespace QRcode_Barcode_Tool.Tests
             return texts;
         }
 
+        /// <summary>A click on a control that has no PerformClick, such as a label.</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The administrator mode, entered as a user does: on the settings page, lblDebug1,
+        /// lblDebug2, lblDebug1. It shows the decode and conversion buttons.
+        /// </summary>
+        public static void Administrator()
+        {
+            Do(() =>
+            {
+                if (Form.Debug_Mode_High) return;
+                Form.tsbtnSettings.PerformClick();
+                foreach (string name in new[] { "lblDebug1", "lblDebug2", "lblDebug1" })
+                    Click((Control)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
+                Form.tsbtnSettings.PerformClick();
+            });
+        }
+
         public static IEnumerable<Form> OpenForms()
         {
             foreach (Form open in Application.OpenForms) yield return open;
