@@ -29,16 +29,26 @@ namespace QRcode_Barcode_Tool.Tests
                     if (form == null)
                     {
                         ManualResetEventSlim ready = new ManualResetEventSlim();
+                        Exception failed = null;
                         Thread thread = new Thread(() =>
                         {
-                            form = new Form1();
-                            form.Shown += (s, e) => ready.Set();
-                            Application.Run(form);
+                            try
+                            {
+                                Form1 made = new Form1();
+                                made.Shown += (s, e) => { form = made; ready.Set(); };
+                                Application.Run(made);
+                            }
+                            catch (Exception e)
+                            {
+                                failed = e;
+                                ready.Set();
+                            }
                         });
                         thread.SetApartmentState(ApartmentState.STA);
                         thread.IsBackground = true;
                         thread.Start();
                         ready.Wait(TimeSpan.FromSeconds(60));
+                        if (form == null) throw new InvalidOperationException("Form1 did not open", failed);
                     }
                     return form;
                 }
