@@ -857,8 +857,8 @@ namespace QRcode_Barcode_Tool
             }
 
             // Page 0 is an AT command. It skips the radio and code checks and only needs non-empty
-            // text.
-            if (Page != 0)//0是AT指令，不需要检查命令
+            // text. The CPU reset sends no code, so it skips them too.
+            if (Page != 0 && sender != btn1cpuReset)//0是AT指令，不需要检查命令
             {
                 // The CPU reset button skips the radio check.
                 if (!GetRdoCheck() && sender != btn1cpuReset)//cpuReset不需要检查命令

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
@@ -72,17 +73,26 @@ namespace QRcode_Barcode_Tool.Tests
 
         static T Field<T>(string name) => (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
-        static void Click(Button button)
+        static void SetField(string name, object value) => typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+
+        static void OnClick(Button button) => typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+
+        /// <summary>Clicks button on the form's loop; returns the texts of the message boxes it showed, all answered OK.</summary>
+        static List<string> Click(Button button) => Ui.Answering(() => OnClick(button));
+
+        /// <summary>Like Ui.Get, but fails instead of waiting for ever on a form that a message box holds.</summary>
+        static T Get<T>(Func<T> func)
         {
-            MethodInfo onClick = typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            Ui.Do(() => onClick.Invoke(button, new object[] { EventArgs.Empty }));
+            IAsyncResult call = form.BeginInvoke(func);
+            Assert.True(call.AsyncWaitHandle.WaitOne(10000), "the form does not answer");
+            return (T)form.EndInvoke(call);
         }
 
-        static bool PortOpen => Ui.Get(() => Field<SerialPort>("YNCOM").IsOpen);
+        static bool PortOpen => Get(() => Field<SerialPort>("YNCOM").IsOpen);
 
-        static int Mark() => Ui.Get(() => form.txtSettings.TextLength);
+        static int Mark() => Get(() => form.txtSettings.TextLength);
 
-        static string Since(int mark) => Ui.Get(() => form.txtSettings.Text.Substring(mark));
+        static string Since(int mark) => Get(() => form.txtSettings.Text.Substring(mark));
 
         static bool WaitFor(Func<bool> done, int ms)
         {
@@ -92,7 +102,7 @@ namespace QRcode_Barcode_Tool.Tests
             return done();
         }
 
-        /// <summary>Runs test on page 2 with its first option checked, in mode 2, then puts page, mode and port back.</summary>
+        /// <summary>Runs test on page 2 with its first option checked, in mode 2, then puts port, page and mode back.</summary>
         static void OnPage2(Action test)
         {
             int page = Ui.Get(() => Field<int>("Page"));
@@ -108,16 +118,16 @@ namespace QRcode_Barcode_Tool.Tests
             }
             finally
             {
-                if (PortOpen)
-                    Click(form.btnAtClose);
-                Ui.Do(() =>
+                Ui.Answering(() =>
                 {
+                    if (Field<SerialPort>("YNCOM").IsOpen)
+                        OnClick(form.btnAtClose);
                     form.tsbtnMode2.PerformClick();
                     form.rdo201.Checked = false;
                     typeof(Form1).GetMethod("Page_Switch", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { page });
-                    typeof(Form1).GetField("truePage", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, truePage);
-                    typeof(Form1).GetField("isOneStep", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, true);
-                    typeof(Form1).GetField("isbtn1Reset", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
+                    SetField("truePage", truePage);
+                    SetField("isOneStep", true);
+                    SetField("isbtn1Reset", false);
                 });
             }
         }
@@ -129,10 +139,10 @@ namespace QRcode_Barcode_Tool.Tests
                 OnPage2(() =>
                 {
                     int mark = Mark();
-                    Click(form.btnAtConect);
+                    Assert.Empty(Click(form.btnAtConect));
                     Assert.Contains(form.txtCOMsuccess + "USB Serial Device (" + module.Port + ") ✔", Since(mark));
                     Assert.True(PortOpen);
-                    Click(form.btnAtClose);
+                    Assert.Empty(Click(form.btnAtClose));
                     Assert.False(PortOpen);
                 });
         }
@@ -143,16 +153,16 @@ namespace QRcode_Barcode_Tool.Tests
             using (Module module = new Module("2D"))
                 OnPage2(() =>
                 {
-                    Click(form.btnAtConect);
+                    Assert.Empty(Click(form.btnAtConect));
                     Ui.Do(() => form.txb015_ATSendTXT.Text = "@0199000@");
                     int mark = Mark();
-                    Click(form.btnAtSendFun);
+                    Assert.Empty(Click(form.btnAtSendFun));
                     Assert.Contains("@0199000@ " + form.txtCOMsend + "02010A014030313939303030400D0D ✔", Since(mark));
                     Assert.Contains("【OK】", Since(mark));
                     Assert.Equal("@0199000@\n", module.Log);
 
                     Ui.Do(() => form.txb015_ATSendTXT.Text = "AB");
-                    Click(form.btn015_COMchange);
+                    Assert.Empty(Click(form.btn015_COMchange));
                     Assert.Equal("0201030141420D0D", Ui.Get(() => form.txb015_ATSendTXT.Text));
                     Ui.Do(() => form.txb015_ATSendTXT.Text = "");
                 });
@@ -164,9 +174,9 @@ namespace QRcode_Barcode_Tool.Tests
             using (Module module = new Module("2D"))
                 OnPage2(() =>
                 {
-                    Click(form.btnAtConect);
+                    Assert.Empty(Click(form.btnAtConect));
                     int mark = Mark();
-                    Click(form.btnAtSendReset);
+                    Assert.Empty(Click(form.btnAtSendReset));
                     Assert.Contains(form.txtcpuReset + "@0199730@ " + form.txtCOMsend + "02010A014030313939373330400D0D ✔", Since(mark));
                     Assert.False(PortOpen);
                     Assert.True(WaitFor(() => module.Log == "@0199730@\n", 2000), module.Log);
@@ -181,7 +191,7 @@ namespace QRcode_Barcode_Tool.Tests
                 using (Module module = new Module("2D"))
                 {
                     int mark = Mark();
-                    Click(form.btnOneKeySet);
+                    Assert.Empty(Click(form.btnOneKeySet));
                     Assert.Contains(form.txt2D, Since(mark));
                     Assert.Contains("【OK】", Since(mark));
                     Assert.Equal("@0A@\n@0199000@\n@0199730@\n", module.Log);
@@ -189,7 +199,7 @@ namespace QRcode_Barcode_Tool.Tests
 
                     // The same 2D module is refused in mode 1 and only reset.
                     Ui.Do(() => form.tsbtnMode1.PerformClick());
-                    var texts = Ui.Answering(() => Click(form.btnOneKeySet));
+                    var texts = Click(form.btnOneKeySet);
                     Assert.Equal(new[] { form.txtConnectNow + module.Port + form.txtIs2D }, texts);
                     Assert.EndsWith("@0A@\n@0199730@\n", module.Log);
                     Assert.DoesNotContain("06199000", module.Log);
@@ -197,11 +207,13 @@ namespace QRcode_Barcode_Tool.Tests
                 using (Module module = new Module("1D"))
                 {
                     int mark = Mark();
-                    Click(form.btnOneKeySet);
+                    Assert.Empty(Click(form.btnOneKeySet));
                     Assert.Contains(form.txt1D, Since(mark));
                     Assert.Equal("@0A@\n06A\n06199000\n06199730\n", module.Log);
 
-                    Click(form.btn1cpuReset);
+                    // The CPU reset, on page 1 where its button is, needs no option checked.
+                    Ui.Do(() => form.lstbMain.SelectedIndex = 0);
+                    Assert.Empty(Click(form.btn1cpuReset));
                     Assert.Contains(form.txtResetSuccess, Since(mark));
                     Assert.EndsWith("06199000\n06199730\n@0A@\n06A\n06199730\n", module.Log);
                     Assert.False(PortOpen);
@@ -219,7 +231,7 @@ namespace QRcode_Barcode_Tool.Tests
             using (Module module = new Module(kind))
                 OnPage2(() =>
                 {
-                    var texts = Ui.Answering(() => Click(form.btnOneKeySet));
+                    var texts = Click(form.btnOneKeySet);
                     Assert.Equal(new[] { form.txtConnectNow + module.Port + warning }, texts);
                     Assert.Equal("@0A@\n06A\n06199730\n", module.Log);
                 });
@@ -231,14 +243,14 @@ namespace QRcode_Barcode_Tool.Tests
             // btnAtC4N2 alone: the module sees Caps Lock x4, Num Lock x2 on the display and plugs in.
             using (Module module = new Module("2D", keyboard: true))
             {
-                Click(form.btnAtC4N2);
+                Assert.Empty(Click(form.btnAtC4N2));
                 module.WaitPlugged(3000);
             }
             OnPage2(() =>
             {
                 // One-key set with no module: it waits, toggles the locks and then gives up.
                 int mark = Mark();
-                Click(form.btnOneKeySet);
+                Assert.Empty(Click(form.btnOneKeySet));
                 Assert.Contains(form.txtCOMWaitConnet, Since(mark));
                 Assert.True(WaitFor(() => Since(mark).Contains(form.txtCOMfail + " " + form.txtDeviceNotFound), 8000), Since(mark));
 
@@ -246,7 +258,7 @@ namespace QRcode_Barcode_Tool.Tests
                 using (Module module = new Module("2D", keyboard: true))
                 {
                     mark = Mark();
-                    Click(form.btnOneKeySet);
+                    Assert.Empty(Click(form.btnOneKeySet));
                     module.WaitPlugged(3000);
                     Assert.True(WaitFor(() => Since(mark).Contains(form.txtCOMDisconnect), 8000), Since(mark));
                     Assert.Contains(form.txtCOMsuccess + "USB Serial Device (" + module.Port + ") ✔", Since(mark));
