@@ -13,4 +13,4 @@ cd "$root/src/bin/Debug/net48"
 "$root/stubs/bin/scanner-module" "$@" &
 module=$!
 trap 'kill $module 2>/dev/null' EXIT
-LD_PRELOAD="$root/stubs/bin/libptyshim.so" LD_LIBRARY_PATH="$root/stubs/bin" mono QRcode_Barcode_Tool.exe
+PATH="$root/stubs:$PATH" LD_PRELOAD="$root/stubs/bin/libptyshim.so" LD_LIBRARY_PATH="$root/stubs/bin" mono QRcode_Barcode_Tool.exe
