@@ -38,10 +38,18 @@ namespace QRcode_Barcode_Tool.Tests
                     WorkingDirectory = Environment.CurrentDirectory,
                 };
                 process = Process.Start(info);
-                if (keyboard)
-                    Assert.Equal("keyboard", ReadLine(5000));
-                else
-                    WaitPlugged(5000);
+                try
+                {
+                    if (keyboard)
+                        Assert.Equal("keyboard", ReadLine(5000));
+                    else
+                        WaitPlugged(5000);
+                }
+                catch
+                {
+                    Dispose();
+                    throw;
+                }
             }
 
             string ReadLine(int ms)
