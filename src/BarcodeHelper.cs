@@ -40,7 +40,7 @@ namespace QRcode_Barcode_Tool
                 BarcodeWriter writer = new BarcodeWriter
                 {
                     Format = (BarcodeFormat)Enum.Parse(typeof(BarcodeFormat), kind),
-                    Options = new EncodingOptions { Width = width, Height = height, Margin = 1 }
+                    Options = new EncodingOptions { Width = width, Height = height, Margin = 10 }
                 };
                 return writer.Write(text);
             }
