@@ -14,7 +14,7 @@ using ZXing;
 namespace QRcode_Barcode_Tool.Tests
 {
     /// <summary>
-    /// One test a job of shared/JOBS.md: jobs 2-19 and 25 (job 26: see the end), each driving the
+    /// One test a job of shared/JOBS.md: jobs 2-19, 25 and 26, each driving the
     /// shared Form1 as a user does: buttons, lists, menu items, keys and mouse through its handlers.
     /// </summary>
     public class JobTests
@@ -631,8 +631,29 @@ namespace QRcode_Barcode_Tool.Tests
             }
         }
 
-        // Job 26: under Xvfb with no window manager a minimize or an activation doesn't happen, so
-        // the tray click's restore can't be seen; restart and close (Application.Restart/Exit)
-        // would end the test run. No test, rather than one that can't fail.
+        // Job 26: a minimize needs a window manager, so the test runs one (openbox) for itself.
+        // Restart and close (Application.Restart/Exit) would end the test run: not tested.
+        [Fact]
+        public void Job26_TrayIconClickRestoresTheWindow()
+        {
+            using (System.Diagnostics.Process manager = System.Diagnostics.Process.Start("openbox"))
+            {
+                try
+                {
+                    Thread.Sleep(2000);
+                    Ui.Do(() => Ui.Form.WindowState = FormWindowState.Minimized);
+                    for (int i = 0; i < 50 && Get(() => Ui.Form.WindowState) != FormWindowState.Minimized; i++) Thread.Sleep(100);
+                    Assert.Equal(FormWindowState.Minimized, Get(() => Ui.Form.WindowState));
+                    On(C<NotifyIcon>("niconNeutral"), "MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    for (int i = 0; i < 50 && Get(() => Ui.Form.WindowState) != FormWindowState.Normal; i++) Thread.Sleep(100);
+                    Assert.Equal(FormWindowState.Normal, Get(() => Ui.Form.WindowState));
+                }
+                finally
+                {
+                    Ui.Do(() => Ui.Form.WindowState = FormWindowState.Normal);
+                    manager.Kill();
+                }
+            }
+        }
     }
 }

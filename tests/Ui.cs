@@ -18,6 +18,7 @@ namespace QRcode_Barcode_Tool.Tests
     public static class Ui
     {
         static Form1 form;
+        static Exception failed;
         static readonly object gate = new object();
 
         public static Form1 Form
@@ -26,10 +27,9 @@ namespace QRcode_Barcode_Tool.Tests
             {
                 lock (gate)
                 {
-                    if (form == null)
+                    if (form == null && failed == null)
                     {
                         ManualResetEventSlim ready = new ManualResetEventSlim();
-                        Exception failed = null;
                         Thread thread = new Thread(() =>
                         {
                             try
@@ -48,8 +48,9 @@ namespace QRcode_Barcode_Tool.Tests
                         thread.IsBackground = true;
                         thread.Start();
                         ready.Wait(TimeSpan.FromSeconds(60));
-                        if (form == null) throw new InvalidOperationException("Form1 did not open", failed);
+                        if (form == null) failed = new InvalidOperationException("Form1 did not open", failed);
                     }
+                    if (form == null) throw failed;
                     return form;
                 }
             }
