@@ -83,10 +83,8 @@ namespace QRcode_Barcode_Tool.Tests
 
         static void SetField(string name, object value) => typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
 
-        static void OnClick(Button button) => typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-
         /// <summary>Clicks button on the form's loop; returns the texts of the message boxes it showed, all answered OK.</summary>
-        static List<string> Click(Button button) => Ui.Answering(() => OnClick(button));
+        static List<string> Click(Button button) => Ui.Answering(() => Ui.Click(button));
 
         /// <summary>Like Ui.Get, but fails instead of waiting for ever on a form that a message box holds.</summary>
         static T Get<T>(Func<T> func)
@@ -129,7 +127,7 @@ namespace QRcode_Barcode_Tool.Tests
                 Ui.Answering(() =>
                 {
                     if (Field<SerialPort>("YNCOM").IsOpen)
-                        OnClick(form.btnAtClose);
+                        Ui.Click(form.btnAtClose);
                     form.tsbtnMode2.PerformClick();
                     form.rdo201.Checked = false;
                     typeof(Form1).GetMethod("Page_Switch", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { page });
