@@ -1256,9 +1256,7 @@ namespace QRcode_Barcode_Tool
             form1.cmb10_2_29_zf.Items[0] = "开启";
             form1.cmb10_2_29_zf.Items[1] = "禁止*";
 
-            // This label is set again here after its earlier assignment a few lines up, and
-            // cmb10_2_30_jx gets its entries next.
-            form1.rdo10_2_29_zf.Text = "图像镜像翻转：";
+            form1.rdo10_2_30_jx.Text = "图像镜像翻转：";
             form1.cmb10_2_30_jx.Items[0] = "开启";
             form1.cmb10_2_30_jx.Items[1] = "禁止*";
 

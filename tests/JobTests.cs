@@ -155,9 +155,12 @@ namespace QRcode_Barcode_Tool.Tests
             Assert.Equal("zh", Form1.language);
             Assert.NotEqual(english[0], chinese[0]);
             Assert.NotEqual(lang, Get(() => Ui.Form.tsbtnLang1.Text));
+            // Page 10's forward/reverse and mirror radios (Z02 module, mode 2) each take their own text.
+            Assert.Equal(("正反相识读：", "图像镜像翻转："), (Text("rdo10_2_29_zf"), Text("rdo10_2_30_jx")));
             Click("tsbtnLang1");
             Assert.Equal("en", Form1.language);
             Assert.Equal(english, Get(() => Ui.Form.lstbMain.Items.Cast<object>().Select(o => o.ToString()).ToArray()));
+            Assert.Equal(("Positive/Reverse:", "Image Mirror Flip："), (Text("rdo10_2_29_zf"), Text("rdo10_2_30_jx")));
         }
 
         [Fact]
