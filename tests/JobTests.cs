@@ -528,22 +528,44 @@ namespace QRcode_Barcode_Tool.Tests
                 Assert.Equal(Get(() => C<ListBox>("lstb_11_2_SelectChar").Items[32].ToString()), Text("txt11_2_4"));
                 Click("btn_11_SelectChar_Del");
                 Assert.Equal("", Ui.Form.ASCII_11_2_1 + Text("txt11_2_4"));
+                // The table: row n is the character with code n, one row each.
+                ListView table = C<ListView>("lsv_11_SelectChar");
+                Assert.Equal(195, Get(() => table.Items.Count));
+                Assert.Equal(("000", "<NUL>", "194", "<194>"), Get(() => (table.Items[0].Text, table.Items[0].SubItems[2].Text, table.Items[194].Text, table.Items[194].SubItems[2].Text)));
+                Pick(table, 65, 66);
+                Assert.Equal("AB", Text("txt11_2_4"));
                 Click("btn_11_SelectChar_OK");
                 Assert.False(Get(() => C<Control>("pnl_11_SelectChar").Visible));
+                Set("cmb11_2_1_Z02", 1);
+                Click("btnAddValueCode");
+                Assert.Equal("@02031000000065066@", Text("txt203Code2"));
                 Ui.Do(() => Ui.Form.tbc11.SelectedIndex = 4);
                 On(Ui.Form.txb11_5_3, "Click", EventArgs.Empty);
-                ListView table = C<ListView>("lsv_11_SelectChar");
-                Ui.Do(() => table.Items[66].Selected = true);
-                On(table, "Click", EventArgs.Empty);
-                Assert.Equal("066", Ui.Form.ASCII_11_5_1);
-                Assert.Equal(Get(() => table.Items[66].SubItems[2].Text), Text("txb11_5_3"));
+                Pick(table, 66, 67);
+                Assert.Equal("BC", Text("txb11_5_3"));
+                Set("cmb11_5_1_Z02", 1);
+                Click("btnAddValueCode");
+                Assert.Contains("066067", Text("txt203Code5"));
                 Click("btn_11_SelectChar_Clear");
                 Assert.Equal("", Ui.Form.ASCII_11_5_1 + Text("txb11_5_3"));
             }
             finally
             {
+                Set("cmb11_2_1_Z02", 0);
+                Set("cmb11_5_1_Z02", 0);
                 Ui.Do(() => C<Control>("pnl_11_SelectChar").Visible = false);
                 Ui.Do(() => Ui.Form.tbc11.SelectedIndex = 0);
+                Clean();
+            }
+        }
+
+        /// <summary>Clicks the rows of the character table one after another.</summary>
+        static void Pick(ListView table, params int[] rows)
+        {
+            foreach (int row in rows)
+            {
+                Ui.Do(() => { table.SelectedItems.Clear(); table.Items[row].Selected = true; });
+                On(table, "Click", EventArgs.Empty);
             }
         }
 
