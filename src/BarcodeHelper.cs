@@ -31,7 +31,8 @@ namespace QRcode_Barcode_Tool
         }
 
         /// <summary>
-        /// 按条码类型 kind（ZXing 的格式名，如 "EAN_13"）生成条码；该类型容不下 text 时返回 null
+        /// 按条码类型 kind（ZXing 的格式名，如 "EAN_13"）生成条码；该类型容不下 text 时返回 null。
+        /// 返回 32 位图：Mono 的 libgdiplus 画不出与图框同大的 24 位图（Form2 会空白）
         /// </summary>
         public static Image Generate4(string text, int width, int height, string kind)
         {
@@ -42,7 +43,10 @@ namespace QRcode_Barcode_Tool
                     Format = (BarcodeFormat)Enum.Parse(typeof(BarcodeFormat), kind),
                     Options = new EncodingOptions { Width = width, Height = height, Margin = 10 }
                 };
-                return writer.Write(text);
+                using (Bitmap bars = writer.Write(text))
+                {
+                    return new Bitmap(bars);
+                }
             }
             catch (Exception)
             {

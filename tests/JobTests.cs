@@ -71,6 +71,29 @@ namespace QRcode_Barcode_Tool.Tests
             return result;
         }
 
+        /// <summary>
+        /// What a barcode window shows on the screen, read back as soon as it is drawn; fails
+        /// when it shows no readable code within 10 s.
+        /// </summary>
+        static Result Shown(Form2 window)
+        {
+            BarcodeReader reader = new BarcodeReader { Options = { TryHarder = true } };
+            Result result = null;
+            for (int tries = 0; result == null && tries < 50; tries++)
+            {
+                Thread.Sleep(200);
+                result = reader.Decode(Get(() =>
+                {
+                    Rectangle box = window.pbCode2.RectangleToScreen(window.pbCode2.ClientRectangle);
+                    Bitmap screen = new Bitmap(box.Width, box.Height);
+                    using (Graphics g = Graphics.FromImage(screen)) g.CopyFromScreen(box.Location, Point.Empty, box.Size);
+                    return screen;
+                }));
+            }
+            Assert.NotNull(result);
+            return result;
+        }
+
         static Image Picture() => Get(() => Ui.Form.pbCode.BackgroundImage);
 
         static List<T> Opened<T>() where T : Form => Get(() => Ui.OpenForms().OfType<T>().ToList());
@@ -287,10 +310,9 @@ namespace QRcode_Barcode_Tool.Tests
             try
             {
                 string code = MakeCode(1);
-                Form2 window = Opened<Form2>().Single();
-                Result read = Read(Get(() => window.pbCode2.BackgroundImage));
+                Result read = Shown(Opened<Form2>().Single());
                 Assert.Equal(code, read.Text);
-                Assert.NotEqual(BarcodeFormat.QR_CODE, read.BarcodeFormat);
+                Assert.Equal(BarcodeFormat.DATA_MATRIX, read.BarcodeFormat);
                 Assert.Null(Picture());
             }
             finally
@@ -346,6 +368,11 @@ namespace QRcode_Barcode_Tool.Tests
                 Assert.Equal("06A", read.Text);
                 Assert.Contains("CODE_128_FNC", Get(() => window.Text));
                 Assert.Null(Picture());
+                Close(Opened<Form2>());
+                Set("cmb005TypeManual", 5);
+                Click("btnValueToCode");
+                read = Shown(Opened<Form2>().Single());
+                Assert.Equal((BarcodeFormat.AZTEC, "06A"), (read.BarcodeFormat, read.Text));
             }
             finally
             {
