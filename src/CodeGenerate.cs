@@ -2880,7 +2880,7 @@ namespace QRcode_Barcode_Tool
                     strTime = strTime.Substring((strTime.Length) - 6, 6);
                     // Unlike the command, this text uses the culture's short-date and long-time
                     // patterns.
-                    form1.strTime = form1.dtp12_2_41Date.Value.ToString("d") + form1.dtp12_2_42Time.Value.ToString("T");
+                    form1.strTime = form1.dtp12_2_41Date.Value.ToString("d") + " " + form1.dtp12_2_42Time.Value.ToString("T");
                     CodeValue = "@0199780%%SpecCode88" + strDay + strTime + "@";
                 }
                 else if (form1.rdo12_2_5.Checked)

@@ -1511,9 +1511,9 @@ namespace QRcode_Barcode_Tool
                     date = date.Substring(0, 8);
                     time = time.Substring(8, 6);
 
-                    // strTime joins the culture's short date and long time patterns with no
-                    // separator between them.
-                    form1.strTime = (form1.dtp12_2_41Date.Value.ToString("d") + form1.dtp12_2_42Time.Value.ToString("T"));
+                    // strTime joins the culture's short date and long time patterns with a space,
+                    // as the general format of the option above does.
+                    form1.strTime = (form1.dtp12_2_41Date.Value.ToString("d") + " " + form1.dtp12_2_42Time.Value.ToString("T"));
 
                     barcode_code = "06199780%%SpecCode88" + date + time;
                 }

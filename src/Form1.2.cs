@@ -465,6 +465,8 @@ namespace QRcode_Barcode_Tool
 			if ((Button)sender == btnPicDel)
 			{
 				pbCode.BackgroundImage = null;
+				btnPicCopy.Enabled = false;
+				btnPicSave.Enabled = false;
 				return;
 			}
 			if ((Button)sender == btnValueToCode)
@@ -693,7 +695,7 @@ namespace QRcode_Barcode_Tool
 			toolMode = 2;
 			pbCode.BackgroundImage = tsbtnMode2.Image;
 			lblExportMessage.Visible = false;
-			if (Page == 12)
+			if (Page == dataControl.pageAll.Length - 1)
 			{
 				Page_Switch(12);
 			}
@@ -1013,7 +1015,7 @@ namespace QRcode_Barcode_Tool
 				MessageBox.Show("ITF条形码：长度必须是偶数");
 				return;
 			}
-			if (cmb005TypeManual.SelectedIndex == 7 && txtCode.Text.Length % 2 != 0 && txtCode.Text.Length > 80)
+			if (cmb005TypeManual.SelectedIndex == 7 && txtCode.Text.Length > 80)
 			{
 				MessageBox.Show("ITF条形码：长度必须<80");
 				return;

@@ -403,12 +403,12 @@ namespace QRcode_Barcode_Tool
             if (Debug_Mode_Low) debugTxt = debugTxt + "["+txtCode1+"] ";
 
             debugTxt = debugTxt + Mode203 + "\r\n";
-            // The export keeps everything after the first space, so "[14:05:09] [A1] text\r\n"
-            // becomes "[A1] text\r\n". The stamp is dropped and the trailing line break is kept.
+            // The export keeps everything after the "[stamp] " prefix, so "[14:05:09] [A1] text\r\n"
+            // becomes "[A1] text\r\n", also where the stamp holds a space ("2:05:09 PM").
             DebugText(debugTxt);
 
             //取得脚本中的配置码进行导出操作
-            ExportWord.addList(txtCode1, debugTxt.Substring(debugTxt.IndexOf(' ') + 1));
+            ExportWord.addList(txtCode1, debugTxt.Substring(date.Length + 3));
         }
 
         /// <summary>

@@ -225,7 +225,7 @@ namespace QRcode_Barcode_Tool
                 b = (lstb_11_3_SelectChar.SelectedIndex + 140).ToString().PadLeft(3, '0');
             }
 
-            // Only the three cases below take picks; any other charType value leaves everything
+            // The four cases below take picks; any other charType value leaves everything
             // unchanged.
             switch (charType)
             {
@@ -246,6 +246,12 @@ namespace QRcode_Barcode_Tool
                     txt_11_Char_show.Text += a;
                     txt11_3_2.Text += a;
                     ASCII_11_3_2 = ASCII_11_3_2 + b;
+                    break;
+                case "隐藏字符":
+                    lst8_5_1.Add(a);
+                    txt_11_Char_show.Text += a;
+                    txb11_5_3.Text += a;
+                    ASCII_11_5_1 = ASCII_11_5_1 + b;
                     break;
             }
         }
@@ -1031,7 +1037,7 @@ namespace QRcode_Barcode_Tool
                 device_type = 2;//二维
                 DebugText(" "+txt2D + "\r\n");
                 //重置命令
-                string vidpid = "@0133730@";
+                string vidpid = "@0199730@";
                 string resetvalue = "02010A014030313939373330400D0D";
 
                 // Reset-only run: send the reset and return false, so VCOM_Send is skipped and no
@@ -1163,10 +1169,10 @@ namespace QRcode_Barcode_Tool
         //此处开启串口
         public void Auto_YNCOM_open(string yPortName, int yBaudRate)
         {
-            isOpenSerial = true;//设置串口开启 打开状态
             YNCOM.PortName = yPortName;
             YNCOM.BaudRate = yBaudRate;
             YNCOM.Open();
+            isOpenSerial = true;//设置串口开启 打开状态
         }
         //关闭串口
         private void Auto_YNCOM_close_Serial()

@@ -204,7 +204,6 @@ namespace QRcode_Barcode_Tool
 					// next command's reply.
 					YNCOM.DiscardInBuffer();
 					DebugText(string.Concat(new string[] { str1, display, " 【", str5, "】\r\n" }));
-					sendLen++;
 				}
 				else
 				{

@@ -463,8 +463,7 @@ namespace QRcode_Barcode_Tool
 
             // These local strings are joined into many option texts below. Changing one changes
             // every entry built from it on the next call. cm1 and cm1a hold the same text but are
-            // separate variables, so editing one leaves lists built from the other unchanged. The
-            // same holds for cm10f and cm10g.
+            // separate variables, so editing one leaves lists built from the other unchanged.
             var cm1 = "Verify check digit";
             var cm1a = "Verify check digit";
             var cm2 = "Output check digit";
@@ -491,8 +490,8 @@ namespace QRcode_Barcode_Tool
             var cm9m = "Identify default barcode type";
             var cm10d = "Identify all 1D barcode types - ON";
             var cm10e = "Identify all 1D barcode types - OFF";
-            var cm10f = "Identify all 2D barcode types";
-            var cm10g = "Identify all 2D barcode types";
+            var cm10f = "Identify all 2D barcode types - ON";
+            var cm10g = "Identify all 2D barcode types - OFF";
 
 
             dygma.form1.rdo901.Text = "Duplicate detection：";
@@ -930,7 +929,7 @@ namespace QRcode_Barcode_Tool
             dygma.form1.cmb10_2_2_c11.Items[1] = "OFF*";
             dygma.form1.cmb10_2_2_c11.Items[2] = cm6i + " - 0*";
             dygma.form1.cmb10_2_2_c11.Items[3] = cm6i + " - 4";
-            dygma.form1.cmb10_2_2_c11.Items[4] = cm6h + " - 32*";
+            dygma.form1.cmb10_2_2_c11.Items[4] = cm6h + " - 32";
             dygma.form1.cmb10_2_2_c11.Items[5] = cm6h + " - 255*";
             dygma.form1.cmb10_2_2_c11.Items[6] = cm1a + " - 1位*";
             dygma.form1.cmb10_2_2_c11.Items[7] = cm1a + " - 2位";

@@ -1003,7 +1003,7 @@ namespace QRcode_Barcode_Tool
             form1.cmb10_2_2_c11.Items[1] = "禁止*";
             form1.cmb10_2_2_c11.Items[2] = strMinChar + " - 0*";
             form1.cmb10_2_2_c11.Items[3] = strMinChar + " - 4";
-            form1.cmb10_2_2_c11.Items[4] = strMaxChar + " - 32*";
+            form1.cmb10_2_2_c11.Items[4] = strMaxChar + " - 32";
             form1.cmb10_2_2_c11.Items[5] = strMaxChar + " - 255*";
             form1.cmb10_2_2_c11.Items[6] = strVerifyMode + " - 1位*";
             form1.cmb10_2_2_c11.Items[7] = strVerifyMode + " - 2位";

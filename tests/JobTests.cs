@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -184,6 +185,8 @@ namespace QRcode_Barcode_Tool.Tests
             Assert.Equal("en", Form1.language);
             Assert.Equal(english, Get(() => Ui.Form.lstbMain.Items.Cast<object>().Select(o => o.ToString()).ToArray()));
             Assert.Equal(("Positive/Reverse:", "Image Mirror Flip："), (Text("rdo10_2_29_zf"), Text("rdo10_2_30_jx")));
+            // Page 10's global identify list (D01 module): the 2D ON and OFF choices read apart.
+            Assert.Equal(("Identify all 2D barcode types - ON", "Identify all 2D barcode types - OFF"), Get(() => (C<ComboBox>("cmb10_1_26_qj").Items[4].ToString(), C<ComboBox>("cmb10_1_26_qj").Items[5].ToString())));
         }
 
         [Fact]
@@ -443,6 +446,8 @@ namespace QRcode_Barcode_Tool.Tests
                 Assert.Equal("", Text("txtCode"));
                 Click("btnPicDel");
                 Assert.Null(Picture());
+                // Nothing is left to copy or save.
+                Assert.False(Get(() => Ui.Form.btnPicCopy.Enabled || Ui.Form.btnPicSave.Enabled));
                 Click("btnJILUDel");
                 Assert.Equal("", Text("txtSettings"));
                 Assert.Empty(ExportWord.list);
@@ -463,9 +468,22 @@ namespace QRcode_Barcode_Tool.Tests
             try
             {
                 Clean();
-                MakeCode(0);
-                MakeCode(1);
+                // A long time pattern with a space in it ("h:mm:ss tt"): the record still loses
+                // its whole stamp.
+                // The form's loop runs each call in the caller's culture.
+                CultureInfo culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("en-US");
+                try
+                {
+                    MakeCode(0);
+                    MakeCode(1);
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = culture;
+                }
                 string[] lines = ExportWord.list.Select(p => p.Value).ToArray();
+                foreach (string line in lines) Assert.Contains("M] " + line, Text("txtSettings"));
                 string start = null;
                 Run(() => Click("btnExport"), (d, f) =>
                 {
@@ -569,10 +587,11 @@ namespace QRcode_Barcode_Tool.Tests
                 Ui.Do(() => Ui.Form.tbc11.SelectedIndex = 4);
                 On(Ui.Form.txb11_5_3, "Click", EventArgs.Empty);
                 Pick(table, 66, 67);
-                Assert.Equal("BC", Text("txb11_5_3"));
+                Set("lstb_11_2_SelectChar", 33);
+                Assert.Equal("BC" + Get(() => C<ListBox>("lstb_11_2_SelectChar").Items[33].ToString()), Text("txb11_5_3"));
                 Set("cmb11_5_1_Z02", 1);
                 Click("btnAddValueCode");
-                Assert.Contains("066067", Text("txt203Code5"));
+                Assert.Contains("066067066", Text("txt203Code5"));
                 Click("btn_11_SelectChar_Clear");
                 Assert.Equal("", Ui.Form.ASCII_11_5_1 + Text("txb11_5_3"));
             }

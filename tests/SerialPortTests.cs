@@ -154,6 +154,34 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
+        public void Job20_APortThatFailsToOpenIsSearchedForAgain()
+        {
+            // A registered device whose port can't be opened (no COM2 here): the open throws.
+            string fake = Path.Combine(Path.GetTempPath(), "usb-serial", "COM2");
+            Directory.CreateDirectory(Path.GetDirectoryName(fake));
+            System.IO.File.WriteAllText(fake, "PNPDeviceID=USB\\VID_0C2E&PID_0900\\1\nName=USB Serial Device (COM2)\n");
+            OnPage2(() =>
+            {
+                try
+                {
+                    Assert.ThrowsAny<Exception>(() => Click(form.btnAtConect));
+                }
+                finally
+                {
+                    System.IO.File.Delete(fake);
+                }
+                using (Module module = new Module("2D"))
+                {
+                    int mark = Mark();
+                    Assert.Empty(Click(form.btnAtConect));
+                    Assert.Contains(form.txtCOMsuccess + "USB Serial Device (" + module.Port + ") ✔", Since(mark));
+                    Assert.True(PortOpen);
+                    Assert.Empty(Click(form.btnAtClose));
+                }
+            });
+        }
+
+        [Fact]
         public void Job21_SendsTheTypedSettingFramedAndShowsTheFrame()
         {
             using (Module module = new Module("2D"))
