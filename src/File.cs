@@ -5,7 +5,7 @@ using System.Text;
 namespace QRcode_Barcode_Tool
 {
     /// <summary>
-    /// 串口收发的字节与文本互转（Form1.5.cs、Form1.6.cs 用）
+    /// 串口收发的字节与文本互转（Form1.Module.cs、Form1.Serial.cs 用）
     /// </summary>
     public class File
     {

@@ -1054,12 +1054,12 @@ namespace QRcode_Barcode_Tool
             resources.GetString("cmb603.Items2")});
             this.cmb603.Name = "cmb603";
 
-InitializeComponentPart2();
-InitializeComponentPart3();
-InitializeComponentPart4();
-InitializeComponentPart5();
-InitializeComponentPart6();
-InitializeComponentPart7();
+InitializeComponentPages2_5_8_11();
+InitializeComponentPages4_7_9();
+InitializeComponentPages3_13_Settings();
+InitializeComponentPages1_10_11_12_15();
+InitializeComponentPage16();
+InitializeComponentPage14();
         }
 
         #endregion

@@ -12,7 +12,7 @@ namespace QRcode_Barcode_Tool
         /// <summary>
         /// Items load in resource-key order; nud902 Maximum works out to 25.5.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeComponentPages4_7_9()
         {
             // 使用ComponentResourceManager处理多语言问题 2015/12/23
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));

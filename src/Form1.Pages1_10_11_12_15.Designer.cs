@@ -2,7 +2,7 @@ namespace QRcode_Barcode_Tool
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeComponentPages1_10_11_12_15()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             resources.ApplyResources(this.chk012_C4N2, "chk012_C4N2");

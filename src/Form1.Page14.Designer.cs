@@ -2,7 +2,7 @@ namespace QRcode_Barcode_Tool
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart7()
+        private void InitializeComponentPage14()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.cmb10_2_3_c32.FormattingEnabled = true;

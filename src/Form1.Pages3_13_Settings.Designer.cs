@@ -4,7 +4,7 @@ namespace QRcode_Barcode_Tool
 {
     public partial class Form1
     {
-          private void InitializeComponentPart4()
+          private void InitializeComponentPages3_13_Settings()
           {
                System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
                 this.cmb10_0_21_fs.Name = "cmb10_0_21_fs";

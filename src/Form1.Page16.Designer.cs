@@ -19,7 +19,7 @@ namespace QRcode_Barcode_Tool
         /// <summary>
         /// Each combo and radio shares one change handler; combo items load in resource-key order.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeComponentPage16()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.cmb10_1_7_e8.SelectedIndexChanged += new System.EventHandler(this.cmbALL_SelectedIndexChanged);

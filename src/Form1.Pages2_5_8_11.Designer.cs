@@ -8,7 +8,7 @@ namespace QRcode_Barcode_Tool
 		/// Required method for Designer support - do not modify
 		/// the contents of this method with the code editor.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeComponentPages2_5_8_11()
 		{
 		  System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 		  // 
