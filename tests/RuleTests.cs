@@ -12,7 +12,7 @@ using ZXing;
 namespace QRcode_Barcode_Tool.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: the refusals of the manual value, of the add button and of the
+    /// The rules the window's work rests on: the refusals of the manual value, of the add button and of the
     /// conversions, the page that list entry 10 opens, decoding a setting code, and what the
     /// pictures carry. Each test drives the shared Form1 and puts back the mode, the 2D module,
     /// the page and the boxes it touched.

@@ -13,7 +13,7 @@ using Xunit;
 namespace QRcode_Barcode_Tool.Tests
 {
     /// <summary>
-    /// Jobs 20-24 against the stand-in scanner module (stubs/scanner-module.c), which each test
+    /// Connect, send, reset, one-key set and command mode against the stand-in scanner module (stubs/scanner-module.c), which each test
     /// plugs in and unplugs itself. Needs the README's test command: the pty shim preloaded and the
     /// user32 stand-in on the library path. Each test puts the port, page and mode back as found.
     /// </summary>
@@ -139,7 +139,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job20_ConnectsToTheModuleAndClosesThePort()
+        public void ConnectsToTheModuleAndClosesThePort()
         {
             using (Module module = new Module("2D"))
                 OnPage2(() =>
@@ -154,7 +154,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job20_APortThatFailsToOpenIsSearchedForAgain()
+        public void APortThatFailsToOpenIsSearchedForAgain()
         {
             // A registered device whose port can't be opened (no COM2 here): the open throws.
             string fake = Path.Combine(Path.GetTempPath(), "usb-serial", "COM2");
@@ -182,7 +182,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job21_SendsTheTypedSettingFramedAndShowsTheFrame()
+        public void SendsTheTypedSettingFramedAndShowsTheFrame()
         {
             using (Module module = new Module("2D"))
                 OnPage2(() =>
@@ -203,7 +203,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job22_SendsTheResetAndDisconnects()
+        public void SendsTheResetAndDisconnects()
         {
             using (Module module = new Module("2D"))
                 OnPage2(() =>
@@ -218,7 +218,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job23_OneKeySetTellsTheModuleSendsAndResets_CpuResetResets()
+        public void OneKeySetTellsTheModuleSendsAndResets_CpuResetResets()
         {
             OnPage2(() =>
             {
@@ -259,7 +259,7 @@ namespace QRcode_Barcode_Tool.Tests
         [InlineData("1D")]
         [InlineData("CCD")]
         [InlineData("2.4G")]
-        public void Job23_OneKeySetInMode2RefusesEachOtherKind(string kind)
+        public void OneKeySetInMode2RefusesEachOtherKind(string kind)
         {
             string warning = kind == "1D" ? form.txtIs1D : kind == "CCD" ? form.txtIs1Dccd : form.txtIs24G;
             using (Module module = new Module(kind))
@@ -272,7 +272,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job24_CapsAndNumLockSwitchAKeyboardModeModule()
+        public void CapsAndNumLockSwitchAKeyboardModeModule()
         {
             // btnAtC4N2 alone: the module sees Caps Lock x4, Num Lock x2 on the display and plugs in.
             using (Module module = new Module("2D", keyboard: true))

@@ -15,10 +15,10 @@ using ZXing;
 namespace QRcode_Barcode_Tool.Tests
 {
     /// <summary>
-    /// One test a job of shared/JOBS.md: jobs 2-19, 25 and 26, each driving the
-    /// shared Form1 as a user does: buttons, lists, menu items, keys and mouse through its handlers.
+    /// What a user does in the main window, each test driving the shared Form1 as a user does:
+    /// buttons, lists, menu items, keys and mouse through its handlers.
     /// </summary>
-    public class JobTests
+    public class WindowTests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -170,7 +170,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job02_LanguageSwitchChangesTexts()
+        public void LanguageSwitchChangesTexts()
         {
             string[] english = Get(() => Ui.Form.lstbMain.Items.Cast<object>().Select(o => o.ToString()).ToArray());
             string lang = Get(() => Ui.Form.tsbtnLang1.Text);
@@ -190,7 +190,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job03_ModeSwitchChangesControlsAndToolbar()
+        public void ModeSwitchChangesControlsAndToolbar()
         {
             Page(4);
             Click("tsbtnMode2");
@@ -217,7 +217,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job04_PageOptionsEnableTheirInputs()
+        public void PageOptionsEnableTheirInputs()
         {
             Page(1);
             Assert.True(Get(() => C<Control>("gb1").Visible));
@@ -246,7 +246,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job05_SettingCodeInMode2IsQrWithRecord()
+        public void SettingCodeInMode2IsQrWithRecord()
         {
             Clean();
             string code = MakeCode(0);
@@ -260,7 +260,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job06_SettingCodeInMode1IsCode128WithFnc3()
+        public void SettingCodeInMode1IsCode128WithFnc3()
         {
             Click("tsbtnMode1");
             try
@@ -281,7 +281,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job07_SettingsTab3DrawsModuleCommands()
+        public void SettingsTab3DrawsModuleCommands()
         {
             Click("tsbtnSettings");
             try
@@ -306,7 +306,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job08_OtherSymbologyOpensItsOwnWindow()
+        public void OtherSymbologyOpensItsOwnWindow()
         {
             Key(Keys.Control | Keys.D4);
             Set("cmb004Type2D", 2);
@@ -328,7 +328,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job09_DecodePrefixSuffixCodeOfPage11()
+        public void DecodePrefixSuffixCodeOfPage11()
         {
             Page(11);
             Ui.Do(() => Ui.Form.tbc11.SelectedIndex = 0);
@@ -350,7 +350,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job10_ManualValueToBarcodeInPictureAndNewWindow()
+        public void ManualValueToBarcodeInPictureAndNewWindow()
         {
             Key(Keys.Control | Keys.D4);
             try
@@ -387,7 +387,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job11_ConvertBetween1DAnd2D()
+        public void ConvertBetween1DAnd2D()
         {
             AsAdministrator(() =>
             {
@@ -401,9 +401,9 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job12_SavePictureAsJpgAndBmpAndCopy()
+        public void SavePictureAsJpgAndBmpAndCopy()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "jobtests12-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "windowtests-save-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             try
             {
@@ -435,7 +435,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job13_ClearValuePictureAndRecords()
+        public void ClearValuePictureAndRecords()
         {
             Key(Keys.Control | Keys.D4);
             try
@@ -461,9 +461,9 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job14_ExportRecordsAsDocx()
+        public void ExportRecordsAsDocx()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "jobtests14-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "windowtests-export-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             try
             {
@@ -514,7 +514,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job15_VersionHistoryWindow()
+        public void VersionHistoryWindow()
         {
             Click("tsbtnSettings");
             try
@@ -532,7 +532,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job16_HelpWindowHelpButtonsAndLink()
+        public void HelpWindowHelpButtonsAndLink()
         {
             try
             {
@@ -560,7 +560,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job17_CharacterPickerAddsAndHidesCharacters()
+        public void CharacterPickerAddsAndHidesCharacters()
         {
             Page(11);
             try
@@ -616,7 +616,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job18_ZoomAndDragPicture()
+        public void ZoomAndDragPicture()
         {
             MakeCode(0);
             PictureBox box = Ui.Form.pbCode;
@@ -641,7 +641,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job19_FontAndFontSize()
+        public void FontAndFontSize()
         {
             Click("tsbtnSettings");
             try
@@ -662,7 +662,7 @@ namespace QRcode_Barcode_Tool.Tests
         }
 
         [Fact]
-        public void Job25_HiddenModesByKeysAndClicks()
+        public void HiddenModesByKeysAndClicks()
         {
             if (Get(() => Ui.Form.Debug_Mode_High)) AdministratorOff();
             Click("tsbtnSettings");
@@ -702,10 +702,10 @@ namespace QRcode_Barcode_Tool.Tests
             }
         }
 
-        // Job 26: a minimize needs a window manager, so the test runs one (openbox) for itself.
+        // A minimize needs a window manager, so the test runs one (openbox) for itself.
         // Restart and close (Application.Restart/Exit) would end the test run: not tested.
         [Fact]
-        public void Job26_TrayIconClickRestoresTheWindow()
+        public void TrayIconClickRestoresTheWindow()
         {
             using (System.Diagnostics.Process manager = System.Diagnostics.Process.Start("openbox"))
             {
