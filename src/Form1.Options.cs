@@ -32,11 +32,11 @@ namespace QRcode_Barcode_Tool
                     // On each page every option is refreshed on every call, not only the one whose
                     // radio raised the event. An input therefore always matches its radio after
                     // any change on that page.
-                    if (rdo021.Checked == true)
+                    if (rdo021.Checked)
                         cmb021.Enabled = true;
                     else
                         cmb021.Enabled = false;
-                    if (rdo022.Checked == true)
+                    if (rdo022.Checked)
                         cmb022.Enabled = true;
                     else
                         cmb022.Enabled = false;
