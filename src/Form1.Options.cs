@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Management;
-using ZXing;
-using ZXing.Common;
 
 namespace QRcode_Barcode_Tool
 {

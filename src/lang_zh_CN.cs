@@ -1,4 +1,3 @@
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace QRcode_Barcode_Tool
