@@ -174,25 +174,24 @@ namespace QRcode_Barcode_Tool
                 lsv_11_SelectChar.Columns[1].Text = "十六进制";   //设置第一栏标题
                 lsv_11_SelectChar.Columns[2].Text = "字符";
 
-                lsv_11_SelectChar.Font = new System.Drawing.Font("宋体", 14);   
-                lsv_11_SelectChar.View = System.Windows.Forms.View.Details;      //以报表形式显示
+                lsv_11_SelectChar.Font = new Font("宋体", 14);   
+                lsv_11_SelectChar.View = View.Details;      //以报表形式显示
                 // The text is split on '\r' and each piece loses its '\n', so CRLF lines give one
                 // row each. Row n is shown with code n, so the source text must list one character
                 // per line starting at code 0.
-                string[] s = txb_11_Char_init.Text.Split('\r');
                 int step = -1;
-                foreach (string singleline in s)
+                foreach (string singleline in txb_11_Char_init.Text.Split('\r'))
                 {
                         ++step;
-                        string charValue_1 = step.ToString().PadLeft(3, '0');
+                        string decimalCode = step.ToString().PadLeft(3, '0');
                         // Example: row 10 shows "010" and "0A". Rows past 255 get three hex
                         // digits.
-                        string charValue_2 = step.ToString("X2");
-                        string charValue_3 = singleline.Trim('\n');
+                        string hexCode = step.ToString("X2");
+                        string character = singleline.Trim('\n');
 
-                        ListViewItem listViewItem = new ListViewItem(charValue_1);
-                        listViewItem.SubItems.Add(charValue_2);
-                        listViewItem.SubItems.Add(charValue_3);
+                        ListViewItem listViewItem = new ListViewItem(decimalCode);
+                        listViewItem.SubItems.Add(hexCode);
+                        listViewItem.SubItems.Add(character);
                         lsv_11_SelectChar.Items.Add(listViewItem);
 
                 }
@@ -201,28 +200,28 @@ namespace QRcode_Barcode_Tool
         }
 
         /// <summary>
-        /// b is the 3-digit decimal code appended to the target's code string. The first list
+        /// code is the 3-digit decimal code appended to the target's code string. The first list
         /// starts at code 0, the second at 33 and the third at 140. For example, index 0 of the
         /// second list gives "033" and index 2 of the third gives "142".
         /// </summary>
         private void lstb88_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string a = "";
-            string b = "";
+            string character = "";
+            string code = "";
             if (sender == lstb_11_1_SelectChar)
             {
-                a = lstb_11_1_SelectChar.SelectedItem.ToString();
-                b = (lstb_11_1_SelectChar.SelectedIndex).ToString().PadLeft(3, '0');
+                character = lstb_11_1_SelectChar.SelectedItem.ToString();
+                code = lstb_11_1_SelectChar.SelectedIndex.ToString().PadLeft(3, '0');
             }
             else if (sender == lstb_11_2_SelectChar)
             {
-                a = lstb_11_2_SelectChar.SelectedItem.ToString();
-                b = (lstb_11_2_SelectChar.SelectedIndex + 33).ToString().PadLeft(3, '0');
+                character = lstb_11_2_SelectChar.SelectedItem.ToString();
+                code = (lstb_11_2_SelectChar.SelectedIndex + 33).ToString().PadLeft(3, '0');
             }
             else
             {
-                a = lstb_11_3_SelectChar.SelectedItem.ToString();
-                b = (lstb_11_3_SelectChar.SelectedIndex + 140).ToString().PadLeft(3, '0');
+                character = lstb_11_3_SelectChar.SelectedItem.ToString();
+                code = (lstb_11_3_SelectChar.SelectedIndex + 140).ToString().PadLeft(3, '0');
             }
 
             // The four cases below take picks; any other charType value leaves everything
@@ -230,35 +229,35 @@ namespace QRcode_Barcode_Tool
             switch (charType)
             {
                 case "添加字符":
-                    lst8_2_1.Add(a);
-                    txt_11_Char_show.Text += a;
-                    txt11_2_4.Text += a;
-                    ASCII_11_2_1 = ASCII_11_2_1 + b;
+                    lst8_2_1.Add(character);
+                    txt_11_Char_show.Text += character;
+                    txt11_2_4.Text += character;
+                    ASCII_11_2_1 = ASCII_11_2_1 + code;
                     break;
                 case "被替换字符":
-                    lst8_3_1.Add(a);
-                    txt_11_Char_show.Text += a;
-                    txt11_3_1.Text += a;
-                    ASCII_11_3_1 = ASCII_11_3_1 + b;
+                    lst8_3_1.Add(character);
+                    txt_11_Char_show.Text += character;
+                    txt11_3_1.Text += character;
+                    ASCII_11_3_1 = ASCII_11_3_1 + code;
                     break;
                 case "替换字符":
-                    lst8_3_2.Add(a);
-                    txt_11_Char_show.Text += a;
-                    txt11_3_2.Text += a;
-                    ASCII_11_3_2 = ASCII_11_3_2 + b;
+                    lst8_3_2.Add(character);
+                    txt_11_Char_show.Text += character;
+                    txt11_3_2.Text += character;
+                    ASCII_11_3_2 = ASCII_11_3_2 + code;
                     break;
                 case "隐藏字符":
-                    lst8_5_1.Add(a);
-                    txt_11_Char_show.Text += a;
-                    txb11_5_3.Text += a;
-                    ASCII_11_5_1 = ASCII_11_5_1 + b;
+                    lst8_5_1.Add(character);
+                    txt_11_Char_show.Text += character;
+                    txb11_5_3.Text += character;
+                    ASCII_11_5_1 = ASCII_11_5_1 + code;
                     break;
             }
         }
         #endregion
         #region 执行二维码生成
 
-        private System.Drawing.Image Code_128_FNC(string txtCode, int cmb006FNC, bool debugMode)
+        private Image Code_128_FNC(string txtCode, int cmb006FNC, bool debugMode)
         {
             return Code128_FNC.fun1(txtCode, cmb006FNC, debugMode);
         }
