@@ -956,9 +956,9 @@ namespace QRcode_Barcode_Tool
             // without ")" gives a negative start or length, and Substring throws.
             yPortName = strComName.Substring(strComName.IndexOf("COM"), strComName.IndexOf(")") - strComName.IndexOf("(") - 1);//剔除括号
             Auto_YNCOM_open(yPortName, yBaudRate);//同步自动开启
-            string strRecv = DateTime.Now.ToString("T");
-            string txtRecv = "[" + strRecv + "] " + txtCOMsuccess+ strComName+" ✔";
-            DebugText(txtRecv);
+            string time = DateTime.Now.ToString("T");
+            string logLine = "[" + time + "] " + txtCOMsuccess+ strComName+" ✔";
+            DebugText(logLine);
             sendLen++;
 
             // A one-step connect keeps the port open and only colours the connect and close
@@ -1045,11 +1045,11 @@ namespace QRcode_Barcode_Tool
                 {
                     System.Threading.Thread.Sleep(50);
                     SerialSendHEX(true, resetvalue);          //发送重置命令
-                    string strSend_1 = DateTime.Now.ToString("T");
-                    string txtSend_1A = "[" + strSend_1 + "] "+txtcpuReset + vidpid + " ";
+                    string time = DateTime.Now.ToString("T");
+                    string logLine = "[" + time + "] "+txtcpuReset + vidpid + " ";
                     if (Debug_Mode_Low && YNCOM.IsOpen)
-                        txtSend_1A = txtSend_1A + txtCOMsend + resetvalue + " ✔ ";
-                    DebugText(txtSend_1A);
+                        logLine = logLine + txtCOMsend + resetvalue + " ✔ ";
+                    DebugText(logLine);
                     sendLen++;
                     return false;
                 }
@@ -1064,11 +1064,11 @@ namespace QRcode_Barcode_Tool
                     SerialSendHEX(true, resetvalue);          //发送重置命令
                     DebugText("["+ DateTime.Now.ToString("T") + "] "+txtIdentif+"1D/2D❌\r\n");
 
-                    string strSend_1 = DateTime.Now.ToString("T");
-                    string txtSend_1A = "[" + strSend_1 + "] " + txtcpuReset + vidpid + " ";
+                    string time = DateTime.Now.ToString("T");
+                    string logLine = "[" + time + "] " + txtcpuReset + vidpid + " ";
                     if (Debug_Mode_Low && YNCOM.IsOpen)
-                        txtSend_1A = txtSend_1A + txtCOMsend + resetvalue + " ✔ ";
-                    DebugText(txtSend_1A);
+                        logLine = logLine + txtCOMsend + resetvalue + " ✔ ";
+                    DebugText(logLine);
                     return false;
                 }
             }
@@ -1105,11 +1105,11 @@ namespace QRcode_Barcode_Tool
                 {
                     System.Threading.Thread.Sleep(50);
                     SerialSendHEX(true, resetvalue);          //发送重置命令
-                    string strSend_1 = DateTime.Now.ToString("T");
-                    string txtSend_1A = "[" + strSend_1 + "] "+txtcpuReset + vidpid + " ";
+                    string time = DateTime.Now.ToString("T");
+                    string logLine = "[" + time + "] "+txtcpuReset + vidpid + " ";
                     if (Debug_Mode_Low && YNCOM.IsOpen)
-                        txtSend_1A = txtSend_1A + txtCOMsend + resetvalue + " ✔ ";
-                    DebugText(txtSend_1A);
+                        logLine = logLine + txtCOMsend + resetvalue + " ✔ ";
+                    DebugText(logLine);
                     sendLen++;
                     return false;
                 }
@@ -1132,11 +1132,11 @@ namespace QRcode_Barcode_Tool
                     System.Threading.Thread.Sleep(50);
                     SerialSendHEX(true, resetvalue);          //发送重置命令
                     DebugText("[" + DateTime.Now.ToString("T") + "] " + txtIdentif + "1D / 2D❌\r\n");
-                    string strSend_1 = DateTime.Now.ToString("T");
-                    string txtSend_1A = "[" + strSend_1 + "] "+txtcpuReset + vidpid + " ";
+                    string time = DateTime.Now.ToString("T");
+                    string logLine = "[" + time + "] "+txtcpuReset + vidpid + " ";
                     if (Debug_Mode_Low && YNCOM.IsOpen)
-                        txtSend_1A = txtSend_1A + txtCOMsend + resetvalue + " ✔ ";
-                    DebugText(txtSend_1A);
+                        logLine = logLine + txtCOMsend + resetvalue + " ✔ ";
+                    DebugText(logLine);
                     return false;
                 }
             }
@@ -1146,21 +1146,21 @@ namespace QRcode_Barcode_Tool
         // 自动检测函数退出，连接失败，
         private void Auto_YNCOM_fail()
         {
-            string strRecv = DateTime.Now.ToString("T");
-            string txtRecv = "[" + strRecv + "] " + txtCOMfail +" "+ txtDeviceNotFound+ "\r\n";
-            DebugText(txtRecv);
+            string time = DateTime.Now.ToString("T");
+            string logLine = "[" + time + "] " + txtCOMfail +" "+ txtDeviceNotFound+ "\r\n";
+            DebugText(logLine);
             lstbMain.Enabled = true;//如果Mofule屏蔽掉按键，防止不停触发
         }
         //Auto_YNCOM_wait 等待连接
         private void Auto_YNCOM_wait()
         {
-            string strRecv = DateTime.Now.ToString("T");
-            string txtRecv = "\r\n[" + strRecv + "] ";
+            string time = DateTime.Now.ToString("T");
+            string logLine = "\r\n[" + time + "] ";
             if (isbtn1Reset)
-                txtRecv = txtRecv + txtResetWait+"\r\n";
+                logLine = logLine + txtResetWait+"\r\n";
             else
-                txtRecv = txtRecv + txtCOMWaitConnet + "\r\n";
-            DebugText(txtRecv);
+                logLine = logLine + txtCOMWaitConnet + "\r\n";
+            DebugText(logLine);
 
             sendLen++;
         }
@@ -1182,9 +1182,9 @@ namespace QRcode_Barcode_Tool
             }
             isOpenSerial = false;
             lbl013_COM.Visible = false;
-            string strRecv1 = DateTime.Now.ToString("T");
-            string txtRecv1 = "[" + strRecv1 + "] 关闭串口 \r\n";
-            DebugText(txtRecv1);
+            string time = DateTime.Now.ToString("T");
+            string logLine = "[" + time + "] 关闭串口 \r\n";
+            DebugText(logLine);
             btnAtConect.BackColor = SystemColors.Window;
             btnAtClose.BackColor = SystemColors.Window;
         }
@@ -1226,11 +1226,11 @@ namespace QRcode_Barcode_Tool
 
                 if (reset_flag == 1)
                 {
-                    string strSend_1 = DateTime.Now.ToString("T");
-                    string txtSend_1A = "[" + strSend_1 + "] " + txtcpuReset+ vidpid + " ";
+                    string time = DateTime.Now.ToString("T");
+                    string logLine = "[" + time + "] " + txtcpuReset+ vidpid + " ";
                     if (Debug_Mode_Low && YNCOM.IsOpen)
-                        txtSend_1A = txtSend_1A + txtCOMsend + resetvalue + " ✔ ";
-                    DebugText(txtSend_1A);
+                        logLine = logLine + txtCOMsend + resetvalue + " ✔ ";
+                    DebugText(logLine);
                     sendLen++;
                 }
                 btnAtConect.BackColor = SystemColors.Window;
@@ -1257,22 +1257,21 @@ namespace QRcode_Barcode_Tool
             lbl013_COM.Visible = false;
             YNCOM.Close();
             isOpenSerial = false;
-            string strRecv = DateTime.Now.ToString("T");
-            string txtRecv;
+            string logLine;
             if (toolMode == 1)
             {
-                txtRecv = txtCOMDisconnect + vidpid + "\r\n";
+                logLine = txtCOMDisconnect + vidpid + "\r\n";
             }
             else
             {
-                txtRecv = txtCOMDisconnect + vidpid + "\r\n";
+                logLine = txtCOMDisconnect + vidpid + "\r\n";
             }
             if (isbtn1Reset)
             {
-                txtRecv = txtRecv + txtResetSuccess + " ✔\r\n";
+                logLine = logLine + txtResetSuccess + " ✔\r\n";
             }
-            txtRecv = txtRecv + "\r\n";
-            DebugText(txtRecv);
+            logLine = logLine + "\r\n";
+            DebugText(logLine);
             // Ends the round. sendLen is raised as each step from Auto_YNCOM_wait onward is
             // logged, and starts again at 0 here.
             sendLen = 0;
