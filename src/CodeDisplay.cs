@@ -1246,7 +1246,7 @@ namespace QRcode_Barcode_Tool
                         // Entry [2] of the returned array goes inside the full-width parentheses
                         // below, so the array must hold at least three entries. The call takes no
                         // argument, so its result does not depend on the code text passed in here.
-                        string[] codeATOS202 = CodeDisplay128.GetCode203JIEXI();
+                        string[] code203Parts = CodeDisplay128.GetCode203JIEXI();
                         string strNote = "";
                         //判断是哪一个机构
                         switch (txtCodeNew.Substring(5, 1))
@@ -1267,7 +1267,7 @@ namespace QRcode_Barcode_Tool
 
                         // After the final cut at "->", only strNote and the bracketed entry
                         // remain: a caption "A" and entry "B" display as "A（B）".
-                        strShow = form1.lstbMain.Items[10]?.ToString() + "->" + strNote + "（" + codeATOS202[2] + "）";
+                        strShow = form1.lstbMain.Items[10]?.ToString() + "->" + strNote + "（" + code203Parts[2] + "）";
                     }
                     else //特殊的解析
                     {
@@ -1282,10 +1282,10 @@ namespace QRcode_Barcode_Tool
                                 // FormatException. Item 0 of the _D01 combo is used whatever that
                                 // combo's selection is, followed by CodeDisplay128.sep and the
                                 // label.
-                                case "0": string[] strArr = new string[] { form1.lstbMain.Items[10]?.ToString(), "->", form1.tbp1101.Text, "（", form1.cmb11_1_1_D01.Items[0]?.ToString(), CodeDisplay128.sep, form1.lbl11_1_2.Text, Convert.ToInt32(form1.cmb11_1_2.Text).ToString(), "）" }; strShow = string.Concat(strArr); break;
-                                case "1": string[] strArr1 = new string[] { form1.lstbMain.Items[10]?.ToString(), "->", form1.tbp1102.Text, "（", form1.cmb11_2_1_D01.Items[0]?.ToString(), CodeDisplay128.sep, form1.lbl11_2_2.Text, Convert.ToInt32(form1.cmb11_2_2.Text).ToString(), "）" }; strShow = string.Concat(strArr1); break;
-                                case "2": string[] strArr2 = new string[] { form1.lstbMain.Items[10]?.ToString(), "->", form1.tbp1103.Text, "（", form1.cmb11_3_1_D01.Items[0]?.ToString(), CodeDisplay128.sep, form1.lbl11_3_2.Text, Convert.ToInt32(form1.cmb11_3_2.Text).ToString(), "）" }; strShow = string.Concat(strArr2); break;
-                                case "3": string[] strArr3 = new string[] { form1.lstbMain.Items[10]?.ToString(), "->", form1.tbp1104.Text, "（", form1.cmb11_4_1_D01.Items[0]?.ToString(), CodeDisplay128.sep, form1.lbl11_4_2.Text, Convert.ToInt32(form1.cmb11_4_2.Text).ToString(), "）" }; strShow = string.Concat(strArr3); break;
+                                case "0": strShow = form1.lstbMain.Items[10]?.ToString() + "->" + form1.tbp1101.Text + "（" + form1.cmb11_1_1_D01.Items[0]?.ToString() + CodeDisplay128.sep + form1.lbl11_1_2.Text + Convert.ToInt32(form1.cmb11_1_2.Text).ToString() + "）"; break;
+                                case "1": strShow = form1.lstbMain.Items[10]?.ToString() + "->" + form1.tbp1102.Text + "（" + form1.cmb11_2_1_D01.Items[0]?.ToString() + CodeDisplay128.sep + form1.lbl11_2_2.Text + Convert.ToInt32(form1.cmb11_2_2.Text).ToString() + "）"; break;
+                                case "2": strShow = form1.lstbMain.Items[10]?.ToString() + "->" + form1.tbp1103.Text + "（" + form1.cmb11_3_1_D01.Items[0]?.ToString() + CodeDisplay128.sep + form1.lbl11_3_2.Text + Convert.ToInt32(form1.cmb11_3_2.Text).ToString() + "）"; break;
+                                case "3": strShow = form1.lstbMain.Items[10]?.ToString() + "->" + form1.tbp1104.Text + "（" + form1.cmb11_4_1_D01.Items[0]?.ToString() + CodeDisplay128.sep + form1.lbl11_4_2.Text + Convert.ToInt32(form1.cmb11_4_2.Text).ToString() + "）"; break;
 
                             }
                         }
@@ -1296,10 +1296,10 @@ namespace QRcode_Barcode_Tool
                                 // Same layout as the Mode_2D 1 branch, reading the _Z02 combo
                                 // boxes. The numeric combo text is parsed the same way and throws
                                 // FormatException when it is empty or not an integer.
-                                case "0": string[] strArr = new string[] { form1.lstbMain.Items[10]?.ToString(), "->", form1.tbp1101.Text, "（", form1.cmb11_1_1_Z02.Items[0]?.ToString(), CodeDisplay128.sep, form1.lbl11_1_2.Text, Convert.ToInt32(form1.cmb11_1_2.Text).ToString(), "）" }; strShow = string.Concat(strArr); break;
-                                case "1": string[] strArr1 = new string[] { form1.lstbMain.Items[10]?.ToString(), "->", form1.tbp1102.Text, "（", form1.cmb11_2_1_Z02.Items[0]?.ToString(), CodeDisplay128.sep, form1.lbl11_2_2.Text, Convert.ToInt32(form1.cmb11_2_2.Text).ToString(), "）" }; strShow = string.Concat(strArr1); break;
-                                case "2": string[] strArr2 = new string[] { form1.lstbMain.Items[10]?.ToString(), "->", form1.tbp1103.Text, "（", form1.cmb11_3_1_Z02.Items[0]?.ToString(), CodeDisplay128.sep, form1.lbl11_3_2.Text, Convert.ToInt32(form1.cmb11_3_2.Text).ToString(), "）" }; strShow = string.Concat(strArr2); break;
-                                case "3": string[] strArr3 = new string[] { form1.lstbMain.Items[10]?.ToString(), "->", form1.tbp1104.Text, "（", form1.cmb11_4_1_Z02.Items[0]?.ToString(), CodeDisplay128.sep, form1.lbl11_4_2.Text, Convert.ToInt32(form1.cmb11_4_2.Text).ToString(), "）" }; strShow = string.Concat(strArr3); break;
+                                case "0": strShow = form1.lstbMain.Items[10]?.ToString() + "->" + form1.tbp1101.Text + "（" + form1.cmb11_1_1_Z02.Items[0]?.ToString() + CodeDisplay128.sep + form1.lbl11_1_2.Text + Convert.ToInt32(form1.cmb11_1_2.Text).ToString() + "）"; break;
+                                case "1": strShow = form1.lstbMain.Items[10]?.ToString() + "->" + form1.tbp1102.Text + "（" + form1.cmb11_2_1_Z02.Items[0]?.ToString() + CodeDisplay128.sep + form1.lbl11_2_2.Text + Convert.ToInt32(form1.cmb11_2_2.Text).ToString() + "）"; break;
+                                case "2": strShow = form1.lstbMain.Items[10]?.ToString() + "->" + form1.tbp1103.Text + "（" + form1.cmb11_3_1_Z02.Items[0]?.ToString() + CodeDisplay128.sep + form1.lbl11_3_2.Text + Convert.ToInt32(form1.cmb11_3_2.Text).ToString() + "）"; break;
+                                case "3": strShow = form1.lstbMain.Items[10]?.ToString() + "->" + form1.tbp1104.Text + "（" + form1.cmb11_4_1_Z02.Items[0]?.ToString() + CodeDisplay128.sep + form1.lbl11_4_2.Text + Convert.ToInt32(form1.cmb11_4_2.Text).ToString() + "）"; break;
 
                             }
                         }
@@ -1431,11 +1431,11 @@ namespace QRcode_Barcode_Tool
             // second "->" inside the detail text is kept.
             if (strShow.IndexOf("->") != -1)                 //屏幕显示剪切“->”之前的内容
             {
-                int jd = strShow.IndexOf("->");
-                // jd + 2 skips the two characters of "->". A string that ends in "->" yields an
+                int arrowIndex = strShow.IndexOf("->");
+                // arrowIndex + 2 skips the two characters of "->". A string that ends in "->" yields an
                 // empty result rather than throwing, because Substring at the string's length
                 // returns an empty string.
-                strShow = strShow.Substring(jd + 2);
+                strShow = strShow.Substring(arrowIndex + 2);
             }
             // Never null: an unmatched code leaves the initial empty string, and every assignment
             // above concatenates strings, which never yields null.
