@@ -29,10 +29,8 @@ namespace QRcode_Barcode_Tool
             // "0199581" becomes "06199581". An empty code throws at the first Substring.
             if (!form1.SetCode_06)
             {
-                string txtcode1 = txtCodeNew.Substring(0, 1);
-                string txtcode2 = txtCodeNew.Substring(1);
                 //插入06
-                txtCodeNew = txtcode1 + "6" + txtcode2;
+                txtCodeNew = txtCodeNew.Substring(0, 1) + "6" + txtCodeNew.Substring(1);
             }
 
             if (Page == 1 || Page == 0)
@@ -624,19 +622,19 @@ namespace QRcode_Barcode_Tool
                     }
                     else if (txtCodeNew == "061381")
                     {
-                        str = str = form1.lstbMain.Items[8] + "->" + form1.rdo10_0_20_kb.Text + form1.cmb10_0_20_kb.Items[0];
+                        str = form1.lstbMain.Items[8] + "->" + form1.rdo10_0_20_kb.Text + form1.cmb10_0_20_kb.Items[0];
                     }
                     else if (txtCodeNew == "061380")
                     {
-                        str = str = form1.lstbMain.Items[8] + "->" + form1.rdo10_0_20_kb.Text + form1.cmb10_0_20_kb.Items[1];
+                        str = form1.lstbMain.Items[8] + "->" + form1.rdo10_0_20_kb.Text + form1.cmb10_0_20_kb.Items[1];
                     }
                     else if (txtCodeNew == "061391")
                     {
-                        str = str = form1.lstbMain.Items[8] + "->" + form1.rdo10_0_21_fs.Text + form1.cmb10_0_21_fs.Items[0];
+                        str = form1.lstbMain.Items[8] + "->" + form1.rdo10_0_21_fs.Text + form1.cmb10_0_21_fs.Items[0];
                     }
                     else if (txtCodeNew == "061390")
                     {
-                        str = str = form1.lstbMain.Items[8] + "->" + form1.rdo10_0_21_fs.Text + form1.cmb10_0_21_fs.Items[1];
+                        str = form1.lstbMain.Items[8] + "->" + form1.rdo10_0_21_fs.Text + form1.cmb10_0_21_fs.Items[1];
                     }
                     else if (txtCodeNew == "061996200")
                     {
@@ -1281,7 +1279,7 @@ namespace QRcode_Barcode_Tool
                     }
                     else if (txtCodeNew == "0619929")
                     {
-                        str = str = form1.lstbMain.Items[8] + "->" + form1.rdo11_6_2.Text + form1.cmb11_6_2.Items[0];
+                        str = form1.lstbMain.Items[8] + "->" + form1.rdo11_6_2.Text + form1.cmb11_6_2.Items[0];
                     }
                 }
                 else if (txtCodeNew.Length >4 && txtCodeNew.Substring(2, 3) == "203")
@@ -1293,28 +1291,28 @@ namespace QRcode_Barcode_Tool
                     // from the decoded config.
                     if (txtCodeNew.Substring(6, 2) != "99")
                     {
-                        // m[2] is the one-line summary joined with sep, built from the tab
+                        // code203Parts[2] is the one-line summary joined with sep, built from the tab
                         // currently selected in tbc11.
-                        string[] m = GetCode203JIEXI();
-                        string c = "";
-                        // A digit outside 0 to 3 leaves c empty, so only the bracketed summary
+                        string[] code203Parts = GetCode203JIEXI();
+                        string tabCaption = "";
+                        // A digit outside 0 to 3 leaves tabCaption empty, so only the bracketed summary
                         // follows the arrow.
                         switch (txtCodeNew.Substring(5, 1))
                         {
                             case "0":
-                                c = form1.tbp1101.Text;
+                                tabCaption = form1.tbp1101.Text;
                                 break;
                             case "1":
-                                c = form1.tbp1102.Text;
+                                tabCaption = form1.tbp1102.Text;
                                 break;
                             case "2":
-                                c = form1.tbp1103.Text;
+                                tabCaption = form1.tbp1103.Text;
                                 break;
                             case "3":
-                                c = form1.tbp1104.Text;
+                                tabCaption = form1.tbp1104.Text;
                                 break;
                         }
-                        str = form1.lstbMain.Items[10] + "->"+c+"（"+ m[2] + "）";
+                        str = form1.lstbMain.Items[10] + "->"+tabCaption+"（"+ code203Parts[2] + "）";
                     }
                     else
                     {
@@ -1410,8 +1408,8 @@ namespace QRcode_Barcode_Tool
                     // Characters 6 and 7 index cmb1301 directly: "06005012" shows Items[12].
                     // Non-digits throw FormatException, and an index past the item count throws
                     // ArgumentOutOfRangeException.
-                    int num1 = Convert.ToInt32(txtCodeNew.Substring(6, 2));
-                    str = form1.lstbMain.Items[12] + "->" + form1.cmb1301.Items[num1];
+                    int itemIndex = Convert.ToInt32(txtCodeNew.Substring(6, 2));
+                    str = form1.lstbMain.Items[12] + "->" + form1.cmb1301.Items[itemIndex];
                 }
                 else if (txtCodeNew == "06199900")
                 {
@@ -1797,15 +1795,15 @@ namespace QRcode_Barcode_Tool
                     // The added characters are everything after position 11: a 20-character config
                     // leaves 8 of them. toolMode 2 leaves out the last one, giving 7. The config
                     // needs at least 12 characters, or 13 in toolMode 2.
-                    int deleLen = Convert.ToInt32(config.Length - 12);
+                    int addLen = config.Length - 12;
                    
                     code = code.Substring(0, code.Length - 1);
                     string add1 = config.Substring(8, 3);
                     string add2 = config.Substring(11, 1);
-                    string add3 = config.Substring(12, deleLen);
+                    string add3 = config.Substring(12, addLen);
                     if (form1.toolMode == 2)
                     {
-                        add3 = config.Substring(12, deleLen- 1);
+                        add3 = config.Substring(12, addLen- 1);
                     }
                     // Ends with a trailing space, unlike the other tabs.
                     code = code + add1 + " " + add2 + " " + add3 + " ";
