@@ -1759,37 +1759,37 @@ namespace QRcode_Barcode_Tool
                     funSaveTitle = dele3 + "\t参数存入地址：第" + (Convert.ToInt32(dele3) + 1) + "组\n";
                     funSaveTitle = deleTitle + deleTitle2 + funSaveTitle;
 
-                    string cmb11_1_1;
+                    string deleteTypeText;
                     // toolMode 1 uses the 1D combo. Otherwise Mode_2D 1 picks D01 and any other
                     // value picks Z02.
                     if (form1.toolMode == 1)
                     {
-                        cmb11_1_1 = form1.lbl11_1_1.Text + form1.cmb11_1_1_1D.Text;
+                        deleteTypeText = form1.lbl11_1_1.Text + form1.cmb11_1_1_1D.Text;
                     }
                     else if (form1.Mode_2D == 1)
                     {
-                        cmb11_1_1 = form1.lbl11_1_1.Text + form1.cmb11_1_1_D01.Text;
+                        deleteTypeText = form1.lbl11_1_1.Text + form1.cmb11_1_1_D01.Text;
                     }
                     else
                     {
-                        cmb11_1_1 = form1.lbl11_1_1.Text + form1.cmb11_1_1_Z02.Text;
+                        deleteTypeText = form1.lbl11_1_1.Text + form1.cmb11_1_1_Z02.Text;
                     }
 
-                    string cmb11_1_3;
+                    string deleteStartText;
 
                     if (dele1 == "254")
                     {
-                        cmb11_1_3 = form1.lbl11_1_3.Text + form1.chk11_1_3.Text;
+                        deleteStartText = form1.lbl11_1_3.Text + form1.chk11_1_3.Text;
                     }
                     else
                     {
-                        cmb11_1_3 = form1.lbl11_1_3.Text + Convert.ToInt32(dele1).ToString();
+                        deleteStartText = form1.lbl11_1_3.Text + Convert.ToInt32(dele1).ToString();
                     }
 
-                    string cmb11_1_4 = form1.lbl11_1_4.Text + Convert.ToInt32(dele2).ToString();
-                    string cmb11_1_2 = form1.lbl11_1_2.Text + (Convert.ToInt32(dele3) + 1).ToString();
+                    string deleteCountText = form1.lbl11_1_4.Text + Convert.ToInt32(dele2).ToString();
+                    string deleteGroupText = form1.lbl11_1_2.Text + (Convert.ToInt32(dele3) + 1).ToString();
 
-                    strMsg = cmb11_1_1 + sep + cmb11_1_2 + sep + cmb11_1_3 + sep + cmb11_1_4;
+                    strMsg = deleteTypeText + sep + deleteGroupText + sep + deleteStartText + sep + deleteCountText;
                     break;
                 case 1:
                     // The added characters are everything after position 11: a 20-character config
@@ -1834,35 +1834,35 @@ namespace QRcode_Barcode_Tool
                     funSaveTitle = addTitle + funSaveTitle + addTitle2;
 
 
-                    string cmb11_2_1;
+                    string insertTypeText;
                     if (form1.toolMode == 1)
                     {
-                        cmb11_2_1 = form1.lbl11_2_1.Text + form1.cmb11_2_1_1D.Text;
+                        insertTypeText = form1.lbl11_2_1.Text + form1.cmb11_2_1_1D.Text;
                     }
                     else if (form1.Mode_2D == 1)
                     {
-                        cmb11_2_1 = form1.lbl11_2_1.Text + form1.cmb11_2_1_D01.Text;
+                        insertTypeText = form1.lbl11_2_1.Text + form1.cmb11_2_1_D01.Text;
                     }
                     else
                     {
-                        cmb11_2_1 = form1.lbl11_2_1.Text + form1.cmb11_2_1_Z02.Text;
+                        insertTypeText = form1.lbl11_2_1.Text + form1.cmb11_2_1_Z02.Text;
                     }
 
-                    string cmb11_2_3;
+                    string insertStartText;
                     // "254" is shown as the checkbox text only in toolMode 1. Otherwise the nud
                     // value is padded to three digits: 5 shows as "005".
                     if (form1.toolMode == 1 && add1 == "254")
                     {
-                        cmb11_2_3 = form1.lbl11_2_3.Text + form1.chk11_2_3.Text;
+                        insertStartText = form1.lbl11_2_3.Text + form1.chk11_2_3.Text;
                     }
                     else
                     {
-                        cmb11_2_3 = form1.lbl11_2_3.Text + form1.nud11_2_3.Value.ToString().PadLeft(3, '0');
+                        insertStartText = form1.lbl11_2_3.Text + form1.nud11_2_3.Value.ToString().PadLeft(3, '0');
                     }                 
-                    string cmb11_2_4 = form1.lbl11_2_4.Text + addTitle3;
-                    string cmb11_2_2 = form1.lbl11_2_2.Text + (Convert.ToInt32(add2) + 1).ToString();
+                    string insertCharsText = form1.lbl11_2_4.Text + addTitle3;
+                    string insertGroupText = form1.lbl11_2_2.Text + (Convert.ToInt32(add2) + 1).ToString();
 
-                    strMsg = cmb11_2_1 + sep + cmb11_2_2 + sep + cmb11_2_3 + sep + cmb11_2_4;
+                    strMsg = insertTypeText + sep + insertGroupText + sep + insertStartText + sep + insertCharsText;
                     break;
 
                 case 2:
@@ -1874,16 +1874,16 @@ namespace QRcode_Barcode_Tool
                     // and 18, replacement at 19 to 21, so the config is 22 characters. Non-digit
                     // counts throw FormatException, and a shorter config throws
                     // ArgumentOutOfRangeException.
-                    int C011_1_D = Convert.ToInt32(config.Substring(9,2)); 
-                    int C011_2_D=Convert.ToInt32(config.Substring(11+ C011_1_D*3, 2));
-                    string C011_3_D = config.Substring(8, 1);
-                    string C011_1 = config.Substring(9, 2);
-                    string C011_2 = config.Substring(11, C011_1_D*3);
-                    string C011_3 = config.Substring(11 + C011_1_D * 3, 2);
-                    string C011_4 = config.Substring(13 + C011_1_D * 3, C011_2_D*3);
+                    int replacedCount = Convert.ToInt32(config.Substring(9,2)); 
+                    int replacementCount=Convert.ToInt32(config.Substring(11+ replacedCount*3, 2));
+                    string replaceGroup = config.Substring(8, 1);
+                    string replacedCountField = config.Substring(9, 2);
+                    string replacedField = config.Substring(11, replacedCount*3);
+                    string replacementCountField = config.Substring(11 + replacedCount * 3, 2);
+                    string replacementField = config.Substring(13 + replacedCount * 3, replacementCount*3);
                     // Unlike tabs 0 and 1, funSave stays in code, because here the group is still
                     // the single character at position 8.
-                    code = code + " " + C011_1 + " " + C011_2 + " " + C011_3 + " " + C011_4;
+                    code = code + " " + replacedCountField + " " + replacedField + " " + replacementCountField + " " + replacementField;
                     if (form1.toolMode == 2)
                     {
                         funCodeTitle = funCode + "\t条码类型：" + form1.cmb11_3_1_D01.Items[codeType] + "\n";
@@ -1892,106 +1892,106 @@ namespace QRcode_Barcode_Tool
                     {
                         funCodeTitle = funCode + "\t条码类型：" + form1.cmb11_3_1_1D.Items[codeType] + "\n";
                     }
-                    string C011_1_Title = C011_1 + "\t被替换字符数量：" + C011_1_D+ "\n";
-                    string C011_2_Title3 = "";
+                    string replacedCountTitle = replacedCountField + "\t被替换字符数量：" + replacedCount+ "\n";
+                    string replacedChars = "";
                     // The replaced characters shown come from lst8_3_1, not from the digits in
-                    // C011_2.
+                    // replacedField.
                     for (int i = 0; i < form1.lst8_3_1.Count; i++)
                     {
-                        C011_2_Title3 += form1.lst8_3_1[i];
+                        replacedChars += form1.lst8_3_1[i];
                     }
-                    string C011_2_Title = C011_2 + "\t被替换字符：" + C011_2_Title3 + "\n";
-                    string C011_3_Title = C011_3 + "\t替换字符数量：" + C011_2_D + "\n";
-                    string C011_4_Title3 = "";
+                    string replacedTitle = replacedField + "\t被替换字符：" + replacedChars + "\n";
+                    string replacementCountTitle = replacementCountField + "\t替换字符数量：" + replacementCount + "\n";
+                    string replacementChars = "";
                     // "无" is shown when the replacement count is zero. Entries of lst8_3_2 are
                     // still appended after it.
-                    if (C011_2_D == 0)
+                    if (replacementCount == 0)
                     {
-                        C011_4_Title3 = "无";
+                        replacementChars = "无";
                     }
                     for (int i = 0; i < form1.lst8_3_2.Count; i++)
                     {
-                        C011_4_Title3 += form1.lst8_3_2[i];
+                        replacementChars += form1.lst8_3_2[i];
                     }
-                    string C011_4_Title = C011_4 + "\t替换字符：" + C011_4_Title3 + "\n";
+                    string replacementTitle = replacementField + "\t替换字符：" + replacementChars + "\n";
 
-                    funSaveTitle = funSaveTitle + C011_1_Title + C011_2_Title + C011_3_Title + C011_4_Title;
+                    funSaveTitle = funSaveTitle + replacedCountTitle + replacedTitle + replacementCountTitle + replacementTitle;
 
-                    string cmb11_3_1;
+                    string replaceTypeText;
                     if (form1.toolMode == 1)
                     {
-                        cmb11_3_1 = form1.lbl11_3_1.Text + form1.cmb11_3_1_1D.Text;
+                        replaceTypeText = form1.lbl11_3_1.Text + form1.cmb11_3_1_1D.Text;
                     }
                     else if (form1.Mode_2D == 1)
                     {
-                        cmb11_3_1 = form1.lbl11_3_1.Text + form1.cmb11_3_1_D01.Text;
+                        replaceTypeText = form1.lbl11_3_1.Text + form1.cmb11_3_1_D01.Text;
                     }
                     else
                     {
-                        cmb11_3_1 = form1.lbl11_3_1.Text + form1.cmb11_3_1_Z02.Text;
+                        replaceTypeText = form1.lbl11_3_1.Text + form1.cmb11_3_1_Z02.Text;
                     }
-                    string cmb11_3_3 = form1.lbl11_3_3.Text + C011_2_Title3;                                  
-                    string cmb11_3_4 = form1.lbl11_3_4.Text + C011_4_Title3;
-                    string cmb11_3_2 = form1.lbl11_3_2.Text + (Convert.ToInt32(C011_3_D) + 1).ToString();
+                    string replacedCharsText = form1.lbl11_3_3.Text + replacedChars;                                  
+                    string replacementCharsText = form1.lbl11_3_4.Text + replacementChars;
+                    string replaceGroupText = form1.lbl11_3_2.Text + (Convert.ToInt32(replaceGroup) + 1).ToString();
 
-                    strMsg = cmb11_3_1 + sep + cmb11_3_2 + sep + cmb11_3_3 + sep+cmb11_3_4;
+                    strMsg = replaceTypeText + sep + replaceGroupText + sep + replacedCharsText + sep+replacementCharsText;
                    
                     break;
                 case 3:
                     // Only the group is decoded from the config. The other parts come from the
                     // controls as they stand.
-                    string C011_11_D = config.Substring(8, 1);
-                    string cmb11_4_1 = "";
+                    string interceptGroup = config.Substring(8, 1);
+                    string interceptTypeText = "";
                 
                     // The combo choice differs from the other tabs: the 1D combo is used unless
                     // toolMode is 2 and Mode_2D is 1 or 2.
                     if (form1.toolMode == 2 && form1.Mode_2D == 1)
                     {
-                        cmb11_4_1 = form1.lbl11_4_1.Text + form1.cmb11_4_1_D01.Text;
+                        interceptTypeText = form1.lbl11_4_1.Text + form1.cmb11_4_1_D01.Text;
                     }
                     else if (form1.toolMode == 2 && form1.Mode_2D == 2)
                     {
-                        cmb11_4_1 = form1.lbl11_4_1.Text + form1.cmb11_4_1_Z02.Text;
+                        interceptTypeText = form1.lbl11_4_1.Text + form1.cmb11_4_1_Z02.Text;
                     }
                     else
                     {
-                        cmb11_4_1 = form1.lbl11_4_1.Text + form1.cmb11_4_1_1D.Text;
+                        interceptTypeText = form1.lbl11_4_1.Text + form1.cmb11_4_1_1D.Text;
                     }
                     
-                    string cmb11_4_2 = form1.lbl11_4_2.Text + (Convert.ToInt32(C011_11_D)+1).ToString();
-                    string cmb11_4_3 = form1.lbl11_4_3.Text + form1.cmb11_4_3.Text;
-                    string cmb11_4_4 = form1.lbl11_4_4.Text + form1.nud11_4_4.Text;
-                    string cmb11_4_5 = form1.lbl11_4_5.Text + form1.nud11_4_5.Text;
+                    string interceptGroupText = form1.lbl11_4_2.Text + (Convert.ToInt32(interceptGroup)+1).ToString();
+                    string segmentText = form1.lbl11_4_3.Text + form1.cmb11_4_3.Text;
+                    string startLengthText = form1.lbl11_4_4.Text + form1.nud11_4_4.Text;
+                    string endLengthText = form1.lbl11_4_5.Text + form1.nud11_4_5.Text;
 
-                    strMsg = cmb11_4_1 + sep +cmb11_4_2 + sep +cmb11_4_3 + sep +cmb11_4_4 + sep +cmb11_4_5;
+                    strMsg = interceptTypeText + sep +interceptGroupText + sep +segmentText + sep +startLengthText + sep +endLengthText;
                     break;
                 case 4:
                     // Only the group at position 8 is decoded. The characters shown come from
                     // lst8_5_1.
-                    string C011_12_D = config.Substring(8, 1);
-                    string C011_1_2 = "";
+                    string hideGroup = config.Substring(8, 1);
+                    string hiddenChars = "";
                     for (int i = 0; i < form1.lst8_5_1.Count; i++)
                     {
-                        C011_1_2 += form1.lst8_5_1[i];
+                        hiddenChars += form1.lst8_5_1[i];
                     }
 
-                    string cmb11_5_1;
+                    string hideTypeText;
                     if (form1.toolMode == 1)
                     {
-                        cmb11_5_1 = form1.lbl11_5_1.Text + form1.cmb11_5_1_1D.Text;
+                        hideTypeText = form1.lbl11_5_1.Text + form1.cmb11_5_1_1D.Text;
                     }
                     else if (form1.Mode_2D == 1)
                     {
-                        cmb11_5_1 = form1.lbl11_5_1.Text + form1.cmb11_5_1_D01.Text;
+                        hideTypeText = form1.lbl11_5_1.Text + form1.cmb11_5_1_D01.Text;
                     }
                     else
                     {
-                        cmb11_5_1 = form1.lbl11_5_1.Text + form1.cmb11_5_1_Z02.Text;
+                        hideTypeText = form1.lbl11_5_1.Text + form1.cmb11_5_1_Z02.Text;
                     }
-                    string cmb11_5_3 = form1.lbl11_5_3.Text + C011_1_2;
-                    string cmb11_5_2 = form1.lbl11_5_2.Text + (Convert.ToInt32(C011_12_D) + 1).ToString();
+                    string hiddenCharsText = form1.lbl11_5_3.Text + hiddenChars;
+                    string hideGroupText = form1.lbl11_5_2.Text + (Convert.ToInt32(hideGroup) + 1).ToString();
 
-                    strMsg = cmb11_5_1 + sep + cmb11_5_2 + sep + cmb11_5_3;
+                    strMsg = hideTypeText + sep + hideGroupText + sep + hiddenCharsText;
                     break;
             }
         }
