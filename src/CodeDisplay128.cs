@@ -1711,30 +1711,30 @@ namespace QRcode_Barcode_Tool
             {
                 case 0:
                     // Drops the one-character funSave field, leaving the space before it, because
-                    // dele1 starts at that same position 8 and replaces it with longer fields.
+                    // deleteStart starts at that same position 8 and replaces it with longer fields.
                     code = code.Substring(0, code.Length - 1);
 
-                    string dele1;
-                    string dele2;
-                    string dele3;
+                    string deleteStart;
+                    string deleteCount;
+                    string deleteGroup;
                     // toolMode 2 uses a three-digit byte count with the group at position 14.
                     // Other modes use a two-digit count with the group at 13. So the config must
                     // be at least 15 or 14 characters long. Example in another mode: positions 8
                     // to 10 "003", 11 and 12 "02", 13 "0" mean start at 3, delete 2, group 1.
                     if (form1.toolMode == 2)
                     {
-                        dele1 = config.Substring(8, 3);
-                        dele2 = config.Substring(11, 3);
-                        dele3 = config.Substring(14, 1);
+                        deleteStart = config.Substring(8, 3);
+                        deleteCount = config.Substring(11, 3);
+                        deleteGroup = config.Substring(14, 1);
                     }
                     else
                     {
-                        dele1 = config.Substring(8, 3);
-                        dele2 = config.Substring(11, 2);
-                        dele3 = config.Substring(13, 1);
+                        deleteStart = config.Substring(8, 3);
+                        deleteCount = config.Substring(11, 2);
+                        deleteGroup = config.Substring(13, 1);
                     }
 
-                    code = code + dele1 + " " + dele2 + " " + dele3;
+                    code = code + deleteStart + " " + deleteCount + " " + deleteGroup;
                     if (form1.toolMode == 2)
                     {
                         funCodeTitle = funCode + "\t条码类型：" + form1.cmb11_1_1_D01.Items[codeType] + "\n";
@@ -1746,17 +1746,17 @@ namespace QRcode_Barcode_Tool
                     string deleTitle;
                     // "254" means deletion starts at the end. Any other value is shown as an
                     // integer: "003" shows as 3.
-                    if (dele1 == "254")
+                    if (deleteStart == "254")
                     {
-                        deleTitle = dele1 + "\t从第几位开始删除：末尾\n";
+                        deleTitle = deleteStart + "\t从第几位开始删除：末尾\n";
                     }
                     else
                     {
-                        deleTitle = dele1 + "\t从第几位开始删除：第" + Convert.ToInt32(dele1) + "位\n";
+                        deleTitle = deleteStart + "\t从第几位开始删除：第" + Convert.ToInt32(deleteStart) + "位\n";
                     }
-                    string deleTitle2 = dele2 + "\t删除字节数：删除" + Convert.ToInt32(dele2) + "个字符\n";
+                    string deleTitle2 = deleteCount + "\t删除字节数：删除" + Convert.ToInt32(deleteCount) + "个字符\n";
                     // The group is stored zero-based and shown one-based: "0" shows as group 1.
-                    funSaveTitle = dele3 + "\t参数存入地址：第" + (Convert.ToInt32(dele3) + 1) + "组\n";
+                    funSaveTitle = deleteGroup + "\t参数存入地址：第" + (Convert.ToInt32(deleteGroup) + 1) + "组\n";
                     funSaveTitle = deleTitle + deleTitle2 + funSaveTitle;
 
                     string deleteTypeText;
@@ -1777,17 +1777,17 @@ namespace QRcode_Barcode_Tool
 
                     string deleteStartText;
 
-                    if (dele1 == "254")
+                    if (deleteStart == "254")
                     {
                         deleteStartText = form1.lbl11_1_3.Text + form1.chk11_1_3.Text;
                     }
                     else
                     {
-                        deleteStartText = form1.lbl11_1_3.Text + Convert.ToInt32(dele1).ToString();
+                        deleteStartText = form1.lbl11_1_3.Text + Convert.ToInt32(deleteStart).ToString();
                     }
 
-                    string deleteCountText = form1.lbl11_1_4.Text + Convert.ToInt32(dele2).ToString();
-                    string deleteGroupText = form1.lbl11_1_2.Text + (Convert.ToInt32(dele3) + 1).ToString();
+                    string deleteCountText = form1.lbl11_1_4.Text + Convert.ToInt32(deleteCount).ToString();
+                    string deleteGroupText = form1.lbl11_1_2.Text + (Convert.ToInt32(deleteGroup) + 1).ToString();
 
                     strMsg = deleteTypeText + sep + deleteGroupText + sep + deleteStartText + sep + deleteCountText;
                     break;
@@ -1798,15 +1798,15 @@ namespace QRcode_Barcode_Tool
                     int addLen = config.Length - 12;
                    
                     code = code.Substring(0, code.Length - 1);
-                    string add1 = config.Substring(8, 3);
-                    string add2 = config.Substring(11, 1);
-                    string add3 = config.Substring(12, addLen);
+                    string addStart = config.Substring(8, 3);
+                    string addGroup = config.Substring(11, 1);
+                    string addField = config.Substring(12, addLen);
                     if (form1.toolMode == 2)
                     {
-                        add3 = config.Substring(12, addLen- 1);
+                        addField = config.Substring(12, addLen- 1);
                     }
                     // Ends with a trailing space, unlike the other tabs.
-                    code = code + add1 + " " + add2 + " " + add3 + " ";
+                    code = code + addStart + " " + addGroup + " " + addField + " ";
                     if (form1.toolMode == 2)
                     {
                         funCodeTitle = funCode + "\t条码类型：" + form1.cmb11_2_1_D01.Items[codeType] + "\n";
@@ -1816,21 +1816,21 @@ namespace QRcode_Barcode_Tool
                         funCodeTitle = funCode + "\t条码类型：" + form1.cmb11_2_1_1D.Items[codeType] + "\n";
                     }
                     string addTitle;
-                    if (add1 == "254")
+                    if (addStart == "254")
                     {
-                        addTitle = add1 + "\t从第几位开始加入：末尾开始加入\n";
+                        addTitle = addStart + "\t从第几位开始加入：末尾开始加入\n";
                     }
                     else
                     {
-                        addTitle = add1 + "\t从第几位开始加入：从" + Convert.ToInt32(add1) + "位后开始加入\n";
+                        addTitle = addStart + "\t从第几位开始加入：从" + Convert.ToInt32(addStart) + "位后开始加入\n";
                     }
-                    funSaveTitle = add2 + "\t参数存入地址：第" + (Convert.ToInt32(add2) + 1) + "组\n";
-                    string addTitle3 ="";
-                    // The added characters shown come from lst8_2_1, not from decoding add3.
+                    funSaveTitle = addGroup + "\t参数存入地址：第" + (Convert.ToInt32(addGroup) + 1) + "组\n";
+                    string addedChars ="";
+                    // The added characters shown come from lst8_2_1, not from decoding addField.
                     for (int i = 0; i < form1.lst8_2_1.Count; i++) {
-                        addTitle3 += form1.lst8_2_1[i];         
+                        addedChars += form1.lst8_2_1[i];         
                     }
-                    string addTitle2 = add3 + "\t加入字符内容：" + addTitle3 + "\n";
+                    string addTitle2 = addField + "\t加入字符内容：" + addedChars + "\n";
                     funSaveTitle = addTitle + funSaveTitle + addTitle2;
 
 
@@ -1851,7 +1851,7 @@ namespace QRcode_Barcode_Tool
                     string insertStartText;
                     // "254" is shown as the checkbox text only in toolMode 1. Otherwise the nud
                     // value is padded to three digits: 5 shows as "005".
-                    if (form1.toolMode == 1 && add1 == "254")
+                    if (form1.toolMode == 1 && addStart == "254")
                     {
                         insertStartText = form1.lbl11_2_3.Text + form1.chk11_2_3.Text;
                     }
@@ -1859,8 +1859,8 @@ namespace QRcode_Barcode_Tool
                     {
                         insertStartText = form1.lbl11_2_3.Text + form1.nud11_2_3.Value.ToString().PadLeft(3, '0');
                     }                 
-                    string insertCharsText = form1.lbl11_2_4.Text + addTitle3;
-                    string insertGroupText = form1.lbl11_2_2.Text + (Convert.ToInt32(add2) + 1).ToString();
+                    string insertCharsText = form1.lbl11_2_4.Text + addedChars;
+                    string insertGroupText = form1.lbl11_2_2.Text + (Convert.ToInt32(addGroup) + 1).ToString();
 
                     strMsg = insertTypeText + sep + insertGroupText + sep + insertStartText + sep + insertCharsText;
                     break;
