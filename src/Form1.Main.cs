@@ -96,59 +96,30 @@ namespace QRcode_Barcode_Tool
 			CodeValueVisible(visible: false);
 			tsbtnLogoVelsaNix.Visible = false;
 			tsbtnLogoNeutral.Visible = false;
-			foreach (Control item in dataControl.pageAll)
+			foreach (Control page in dataControl.pageAll)
 			{
-				item.Location = new Point(220, 32);
-				item.Size = new Size(454, 282);
+				page.Location = new Point(220, 32);
+				page.Size = new Size(454, 282);
 			}
-			foreach (Control item2 in dataControl.pnl_All)
+			foreach (Control panel in dataControl.pnl_All)
 			{
-				item2.Size = new Size(gb6.Size.Width - 2, gb6.Height - 32);
+				panel.Size = new Size(gb6.Size.Width - 2, gb6.Height - 32);
 			}
-			Point location = new Point
-			{
-				X = 271,
-				Y = 88
-			};
 			// Both combos sit at the same spot because only one of them is visible at a time.
-			cmb904_Z02.Location = (cmb904_D01.Location = location);
-			Point location2 = new Point
-			{
-				X = 3,
-				Y = 30
-			};
-			Size size = new Size(gb6.Size.Width - 4, gb6.Height - 33);
-			pnl_14_.Location = (pnl_11.Location = location2);
-			pnl_14_.Size = (pnl_11.Size = size);
-			Point location3 = new Point
-			{
-				X = 0,
-				Y = 0
-			};
-			Size size2 = new Size(pnl_11.Size.Width, pnl_11.Height);
-			tbc11.Location = location3;
-			tbc11.Size = size2;
-			tbc14.Location = location3;
-			tbc14.Size = size2;
-			pnl_11_SelectChar.Location = new Point
-			{
-				X = 1,
-				Y = 1
-			};
-			Point location4 = new Point
-			{
-				X = 106,
-				Y = 10
-			};
-			cmb11_4_1_1D.Location = (cmb11_3_1_1D.Location = (cmb11_2_1_1D.Location = (cmb11_1_1_1D.Location = (cmb11_5_1_1D.Location = location4))));
-			cmb11_2_1_Z02.Location = (cmb11_1_1_Z02.Location = (cmb11_3_1_Z02.Location = (cmb11_4_1_Z02.Location = (cmb11_5_1_Z02.Location = new Point
-			{
-				X = 106,
-				Y = 10
-			}))));
+			cmb904_Z02.Location = cmb904_D01.Location = new Point(271, 88);
+			pnl_14_.Location = pnl_11.Location = new Point(3, 30);
+			pnl_14_.Size = pnl_11.Size = new Size(gb6.Size.Width - 4, gb6.Height - 33);
+			Point tabLocation = new Point(0, 0);
+			Size tabSize = new Size(pnl_11.Size.Width, pnl_11.Height);
+			tbc11.Location = tabLocation;
+			tbc11.Size = tabSize;
+			tbc14.Location = tabLocation;
+			tbc14.Size = tabSize;
+			pnl_11_SelectChar.Location = new Point(1, 1);
+			cmb11_4_1_1D.Location = cmb11_3_1_1D.Location = cmb11_2_1_1D.Location = cmb11_1_1_1D.Location = cmb11_5_1_1D.Location = new Point(106, 10);
+			cmb11_2_1_Z02.Location = cmb11_1_1_Z02.Location = cmb11_3_1_Z02.Location = cmb11_4_1_Z02.Location = cmb11_5_1_Z02.Location = new Point(106, 10);
 			// Every listed combo starts at index 0. The lines below then override a few defaults.
-			ComboBox[] cmbAll_index = dataControl.cmbAll_index0;
-			foreach (ComboBox comboBox in cmbAll_index)
+			foreach (ComboBox comboBox in dataControl.cmbAll_index0)
 			{
 				comboBox.SelectedIndex = 0;
 			}
@@ -164,7 +135,7 @@ namespace QRcode_Barcode_Tool
 			// otherVersion 1 shrinks the window to a single one-button layout.
 			if (otherVersion == 1)
 			{
-				base.Text = "钰牛设置工具 " + version;
+				Text = "钰牛设置工具 " + version;
 				Size = new Size(400, 300);
 				v1_gb.Text = "";
 				v1_gb.Location = new Point(0, 0);
@@ -231,14 +202,14 @@ namespace QRcode_Barcode_Tool
 				return;
 			}
 			// SelectedIndex -1 (selection cleared) gives 0 here and is ignored.
-			int num = lstbMain.SelectedIndex + 1;
-			if (num == 0)
+			int pageNumber = lstbMain.SelectedIndex + 1;
+			if (pageNumber == 0)
 			{
 				return;
 			}
 			// The last list item opens the help window and is not a page. The selection goes back
 			// to the page last shown, or is cleared if none was shown.
-			if (num == lstbMain.Items.Count)
+			if (pageNumber == lstbMain.Items.Count)
 			{
 				if (truePage == 99)
 				{
@@ -253,15 +224,15 @@ namespace QRcode_Barcode_Tool
 					FAQ();
 				}
 			}
-			else if (toolMode == 2 && num == 10)
+			else if (toolMode == 2 && pageNumber == 10)
 			{
-				truePage = num;
+				truePage = pageNumber;
 				Page_Switch((Mode_2D != 1) ? 16 : 15);
 			}
 			else
 			{
-				Page_Switch(num);
-				truePage = num;
+				Page_Switch(pageNumber);
+				truePage = pageNumber;
 			}
 		}
 
@@ -328,20 +299,20 @@ namespace QRcode_Barcode_Tool
 			form.Top = 10;
 			// Only "zh" and "en" select a help image. Any other prefix keeps the window's default
 			// image.
-			string text = language.Substring(0, 2);
-			if (text == "zh" && toolMode == 2)
+			string languagePrefix = language.Substring(0, 2);
+			if (languagePrefix == "zh" && toolMode == 2)
 			{
 				form.pbHelp.Image = form.pbHelp_zh2.Image;
 			}
-			else if (text == "zh" && toolMode == 1)
+			else if (languagePrefix == "zh" && toolMode == 1)
 			{
 				form.pbHelp.Image = form.pbHelp_zh1.Image;
 			}
-			else if (text == "en" && toolMode == 2)
+			else if (languagePrefix == "en" && toolMode == 2)
 			{
 				form.pbHelp.Image = form.pbHelp_en2.Image;
 			}
-			else if (text == "en" && toolMode == 1)
+			else if (languagePrefix == "en" && toolMode == 1)
 			{
 				form.pbHelp.Image = form.pbHelp_en1.Image;
 			}
@@ -539,20 +510,19 @@ namespace QRcode_Barcode_Tool
 				}
 				else if ((Button)sender == btnExport)
 				{
-					string text2 = "";
-					text2 = ((toolMode != 1) ? ExportWord.fun1("QR_CODE", 3, Debug_Mode_Low) : ExportWord.fun1("CODE_128_FNC", 3, Debug_Mode_Low));
+					string path = (toolMode != 1) ? ExportWord.fun1("QR_CODE", 3, Debug_Mode_Low) : ExportWord.fun1("CODE_128_FNC", 3, Debug_Mode_Low);
 					// An empty result means no file was generated, so no message is shown.
-					if (text2 != "")
+					if (path != "")
 					{
 						lblExportMessage.Visible = true;
-						string text3 = DateTime.Now.ToString("T");
+						string time = DateTime.Now.ToString("T");
 						if (language.Substring(0, 2) == "zh")
 						{
-							lblExportMessage.Text = "成功生成可打印文件！\n\n" + text3 + "\n\n" + text2;
+							lblExportMessage.Text = "成功生成可打印文件！\n\n" + time + "\n\n" + path;
 						}
 						else
 						{
-							lblExportMessage.Text = "Printable file generated successfully!\n\n" + text3 + "\n\n" + text2;
+							lblExportMessage.Text = "Printable file generated successfully!\n\n" + time + "\n\n" + path;
 						}
 					}
 				}
@@ -586,29 +556,29 @@ namespace QRcode_Barcode_Tool
 
 		private void GetValueAndCode_module()
 		{
-			string text = "";
-			string text2 = "";
-			// text2 is the encoded command and text is its log line. When no case matches, nothing
+			string logLine = "";
+			string command = "";
+			// command is the encoded command and logLine is its log line. When no case matches, nothing
 			// is drawn, but the empty log line is still written.
 			if (rdo021.Checked)
 			{
 				switch (cmb021.SelectedIndex)
 				{
 				case 0:
-					text2 = ">!001002500.";
-					text = "D01连续扫描间隔500ms： >!001002500.";
+					command = ">!001002500.";
+					logLine = "D01连续扫描间隔500ms： >!001002500.";
 					break;
 				case 1:
-					text2 = ">!0010025000.";
-					text = "D01连续扫描间隔5s： >!0010025000.";
+					command = ">!0010025000.";
+					logLine = "D01连续扫描间隔5s： >!0010025000.";
 					break;
 				case 2:
-					text2 = ">!00101D1.";
-					text = "D01编码输出GBK： >!00101D1.";
+					command = ">!00101D1.";
+					logLine = "D01编码输出GBK： >!00101D1.";
 					break;
 				case 3:
-					text2 = ">!00101D2.";
-					text = "D01编码输出UTF8： >!00101D2.";
+					command = ">!00101D2.";
+					logLine = "D01编码输出UTF8： >!00101D2.";
 					break;
 				}
 			}
@@ -617,28 +587,28 @@ namespace QRcode_Barcode_Tool
 				switch (cmb022.SelectedIndex)
 				{
 				case 0:
-					text2 = "€WSM02050005.";
-					text = "Z02连续扫描间隔500ms： €WSM02050005.";
+					command = "€WSM02050005.";
+					logLine = "Z02连续扫描间隔500ms： €WSM02050005.";
 					break;
 				case 1:
-					text2 = "€WSM02050032.";
-					text = "Z02连续扫描间隔5s：    €WSM02050032.";
+					command = "€WSM02050032.";
+					logLine = "Z02连续扫描间隔5s：    €WSM02050032.";
 					break;
 				case 2:
-					text2 = "€WSM04050000.";
-					text = "Z02编码输出GBK：       €WSM04050000.";
+					command = "€WSM04050000.";
+					logLine = "Z02编码输出GBK：       €WSM04050000.";
 					break;
 				case 3:
-					text2 = "€WSM04050001.";
-					text = "Z02编码输出UTF8：      €WSM04050001.(UNICODE不能输出中文)";
+					command = "€WSM04050001.";
+					logLine = "Z02编码输出UTF8：      €WSM04050001.(UNICODE不能输出中文)";
 					break;
 				}
 			}
-			if (text2 != "")
+			if (command != "")
 			{
-				pbCode.BackgroundImage = BarcodeHelper.Generate1(text2, pbCode.Width, pbCode.Height);
+				pbCode.BackgroundImage = BarcodeHelper.Generate1(command, pbCode.Width, pbCode.Height);
 			}
-			DebugText(text + "\r\n");
+			DebugText(logLine + "\r\n");
 		}
 
 		private void Fun_cpuReset(object sender, EventArgs e)
@@ -660,21 +630,18 @@ namespace QRcode_Barcode_Tool
 			{
 				Page_Switch(10);
 			}
-			Control[] modechance_Control = dataControl.modechance_Control;
-			foreach (Control control in modechance_Control)
+			foreach (Control control in dataControl.modechance_Control)
 			{
 				control.Visible = false;
 			}
-			Control[] mode2_Control = dataControl.mode2_Control;
-			foreach (Control control2 in mode2_Control)
+			foreach (Control control in dataControl.mode2_Control)
 			{
-				control2.Visible = false;
+				control.Visible = false;
 			}
 			// The mode's own controls are made visible last, after the other lists are hidden.
-			Control[] mode1_Control = dataControl.mode1_Control;
-			foreach (Control control3 in mode1_Control)
+			foreach (Control control in dataControl.mode1_Control)
 			{
-				control3.Visible = true;
+				control.Visible = true;
 			}
 			// The upper limit depends on the mode: 99 in mode 1 and 999 in mode 2.
 			nud11_1_4.Maximum = 99.0m;
@@ -711,20 +678,17 @@ namespace QRcode_Barcode_Tool
 					Page_Switch(16);
 				}
 			}
-			Control[] modechance_Control = dataControl.modechance_Control;
-			foreach (Control control in modechance_Control)
+			foreach (Control control in dataControl.modechance_Control)
 			{
 				control.Visible = false;
 			}
-			Control[] mode1_Control = dataControl.mode1_Control;
-			foreach (Control control2 in mode1_Control)
+			foreach (Control control in dataControl.mode1_Control)
 			{
-				control2.Visible = false;
+				control.Visible = false;
 			}
-			Control[] mode2_Control = dataControl.mode2_Control;
-			foreach (Control control3 in mode2_Control)
+			foreach (Control control in dataControl.mode2_Control)
 			{
-				control3.Visible = true;
+				control.Visible = true;
 			}
 			MODE_2D_Change(Mode_2D);
 			// The D01 and Z02 combos share one location, so only the active module's combo stays
@@ -910,8 +874,7 @@ namespace QRcode_Barcode_Tool
 				else
 				{
 					txtCodeDisplay();
-					Image backgroundImage = Code128_FNC.fun1(txtCode1, 3, Debug_Mode_Low);
-					pbCode.BackgroundImage = backgroundImage;
+					pbCode.BackgroundImage = Code128_FNC.fun1(txtCode1, 3, Debug_Mode_Low);
 					btnExport.Enabled = true;
 				}
 			}
@@ -940,9 +903,9 @@ namespace QRcode_Barcode_Tool
 				}
 				else if (cmb004Type2D.SelectedIndex != 0)
 				{
-					Form2 form2 = new Form2();
-					form2.codeOK(txtCode1, cmb004Type2D.Text, language);
-					form2.Show();
+					Form2 form = new Form2();
+					form.codeOK(txtCode1, cmb004Type2D.Text, language);
+					form.Show();
 					pbCode.BackgroundImage = null;
 				}
 				txtCodeDisplay();
