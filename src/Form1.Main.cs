@@ -539,13 +539,13 @@ namespace QRcode_Barcode_Tool
 					// Turns "@0…@" into "06…" by dropping the leading "@0" and the trailing "@".
 					// For example, "@0ABC@" (length 6) becomes "06" + Substring(2, 3) = "06ABC".
 					// Any other input gets "错误" appended instead.
-					txtCode.Text = ((!txtCode.Text.StartsWith("@0", StringComparison.Ordinal) || !txtCode.Text.EndsWith("@", StringComparison.Ordinal) || length < 3) ? (txtCode.Text + "错误") : ("06" + txtCode.Text.Substring(2, length - 2 - 1)));
+					txtCode.Text = (!txtCode.Text.StartsWith("@0", StringComparison.Ordinal) || !txtCode.Text.EndsWith("@", StringComparison.Ordinal) || length < 3) ? txtCode.Text + "错误" : "06" + txtCode.Text.Substring(2, length - 2 - 1);
 				}
 				else if ((Button)sender == btnValueTo2D)
 				{
 					// The reverse of the conversion above: "06ABC" becomes "@0ABC@". Text that
 					// does not start with "06" gets "错误" appended.
-					txtCode.Text = ((!txtCode.Text.StartsWith("06", StringComparison.Ordinal)) ? (txtCode.Text + "错误") : ("@0" + txtCode.Text.Substring(2) + "@"));
+					txtCode.Text = !txtCode.Text.StartsWith("06", StringComparison.Ordinal) ? txtCode.Text + "错误" : "@0" + txtCode.Text.Substring(2) + "@";
 				}
 				else if ((Button)sender == btn1cpuReset)
 				{
