@@ -379,7 +379,7 @@ namespace QRcode_Barcode_Tool
                     // e.g. 7 gives "061991607"). The length-9 rule further down reports a
                     // nine-character code as discontinued unless Debug_Mode_High is set, so only a
                     // three-digit value gets through.
-                    barcode_code = barcode_code = "0619916" + form1.nud605.Value.ToString().PadLeft(2, '0');
+                    barcode_code = "0619916" + form1.nud605.Value.ToString().PadLeft(2, '0');
                 }
                 else if (form1.rdo606.Checked == true)
                 {
@@ -782,10 +782,10 @@ namespace QRcode_Barcode_Tool
                         case 17:
                             // This is a two-digit field: 5 gives "0609205". Case 18 uses the same
                             // width.
-                            barcode_code = "06092" + form1.nud10_0_1.Value.ToString().PadLeft(2, '0'); ;
+                            barcode_code = "06092" + form1.nud10_0_1.Value.ToString().PadLeft(2, '0');
                             break;
                         case 18:
-                            barcode_code = "06093" + form1.nud10_0_1.Value.ToString().PadLeft(2, '0'); ;
+                            barcode_code = "06093" + form1.nud10_0_1.Value.ToString().PadLeft(2, '0');
                             break;
                         // Indices 19 and 20 are in the discontinued list and always end in the
                         // warning unless Debug_Mode_High is set.
@@ -1535,7 +1535,6 @@ namespace QRcode_Barcode_Tool
             {
                 if (form1.rdo1301.Checked == true)
                 {
-                    string str = form1.cmb1301.Text;
                     barcode_code = dataCountry.GetValue(form1.cmb1301.SelectedIndex);
                 }
                 else if (form1.rdo1302.Checked == true)
@@ -1634,7 +1633,7 @@ namespace QRcode_Barcode_Tool
             // The list below holds codes that are always rejected.
             bool showErrorMsg = false;
             //錯誤代碼清單
-            string[] unsedCodeList = new string[]{
+            string[] discontinuedCodes = new string[]{
                 "060890","060891","061390","061391",
                 "060260","060261",
                 "060630","060631","060692","060693",
@@ -1651,7 +1650,7 @@ namespace QRcode_Barcode_Tool
                 if (!form1.Debug_Mode_High)
                 {
                     //比對清單中是否有錯誤代碼
-                    foreach (string code in unsedCodeList)
+                    foreach (string code in discontinuedCodes)
                     {
                         // Only exact matches count. A listed code with digits appended does not
                         // match.
@@ -1718,16 +1717,15 @@ namespace QRcode_Barcode_Tool
             // shown, codeOK is set to false, and the method returns "" after setting codeOK back
             // to true.
             string GS = "0";
-            string val2 = "203";
-            string val3 = "";
+            string command = "203";
+            string levelDigit = "";
             string DstPos;
             int mode;
 
-            int codeIndex = form1.cmb11_1_2.SelectedIndex;
-            string set_ext_cmb;
+            string parameters;
             // This is the default parameter part. Tab 0 keeps it when mode is 0, and the other
             // tabs replace it.
-            set_ext_cmb = (codeIndex).ToString();
+            parameters = form1.cmb11_1_2.SelectedIndex.ToString();
             // A mode of 0 makes DstPos "99" and limits the parameters to the single combo index.
             mode = 0;
             //標準編碼
@@ -1737,7 +1735,7 @@ namespace QRcode_Barcode_Tool
 
                 #region Level1
                 case 0:
-                    val3 = "0";
+                    levelDigit = "0";
                     // Each tab reads its mode from one of three combos, chosen by toolMode and
                     // Mode_2D. The same index can map to different DstPos values in the tables
                     // further down.
@@ -1756,36 +1754,36 @@ namespace QRcode_Barcode_Tool
                     
                     if (mode != 0)
                     {
-                        int max = (int)form1.nud11_1_3.Value;
-                        int max2 = (int)form1.nud11_1_4.Value;
-                        int Byte;
+                        int position = (int)form1.nud11_1_3.Value;
+                        int count = (int)form1.nud11_1_4.Value;
+                        int maxPosition;
 
                         // This is the upper bound for the first value: 999 in toolMode 2, 253
                         // otherwise.
                         if (form1.toolMode == 2)
                         {
-                            Byte = 999;
+                            maxPosition = 999;
                         }
                         else
                         {
-                            Byte = 253;
+                            maxPosition = 253;
                         }
 
-                        if (max < 0 || max > Byte)
+                        if (position < 0 || position > maxPosition)
                         {
                             MessageBox.Show("0 ≤ “ " + form1.lbl11_1_3.Text + " ” ≤ 253", form1.txtUnreasonable);
                             // With codeOK false, no code is built and the method returns "" at the
                             // end.
                             form1.codeOK = false;
                         }
-                        else if (max2 < 0 || max2 > 999)
+                        else if (count < 0 || count > 999)
                         {
                             MessageBox.Show("0 ≤ “ " + form1.lbl11_1_4.Text + " ” ≤ 999", form1.txtUnreasonable);
                             form1.codeOK = false;
                         }
                         else
                         {
-                            string aspect;
+                            string positionText;
                             // The checkbox replaces the typed value with "999" in toolMode 2 or
                             // "254" otherwise. 254 is one above the accepted range, so it can only
                             // come from the checkbox.
@@ -1793,34 +1791,34 @@ namespace QRcode_Barcode_Tool
                             {
                                 if (form1.toolMode == 2)
                                 {
-                                    aspect = "999";
+                                    positionText = "999";
                                 }
                                 else
                                 {
-                                    aspect = "254";
+                                    positionText = "254";
                                 }
                             }
                             else
                             {
-                                aspect = form1.nud11_1_3.Value.ToString().PadLeft(3, '0');
+                                positionText = form1.nud11_1_3.Value.ToString().PadLeft(3, '0');
                             }
 
-                            string reduce;
-                            // reduce is three digits in toolMode 2 and two otherwise. PadLeft only
+                            string countText;
+                            // countText is three digits in toolMode 2 and two otherwise. PadLeft only
                             // widens, so in the other modes a value of 100 or more still takes
                             // three digits.
                             if (form1.toolMode == 2)
                             {
-                                reduce = form1.nud11_1_4.Value.ToString().PadLeft(3, '0');
+                                countText = form1.nud11_1_4.Value.ToString().PadLeft(3, '0');
                             }
                             else
                             {
-                                reduce = form1.nud11_1_4.Value.ToString().PadLeft(2, '0');
+                                countText = form1.nud11_1_4.Value.ToString().PadLeft(2, '0');
                             }
 
                             // For example, first value 12, second value 5 and index 1 in toolMode
                             // 1 give "012" + "05" + "1" = "012051".
-                            set_ext_cmb = aspect + reduce + form1.cmb11_1_2.SelectedIndex.ToString();
+                            parameters = positionText + countText + form1.cmb11_1_2.SelectedIndex.ToString();
                         }
                     }
                     break;
@@ -1828,7 +1826,7 @@ namespace QRcode_Barcode_Tool
 
                 #region Level2
                 case 1:
-                    val3 = "1";
+                    levelDigit = "1";
                     if (form1.toolMode == 2 && form1.Mode_2D == 1)
                     {
                         mode = form1.cmb11_2_1_D01.SelectedIndex;
@@ -1842,7 +1840,7 @@ namespace QRcode_Barcode_Tool
                         mode = form1.cmb11_2_1_1D.SelectedIndex;
                     }
                     
-                    set_ext_cmb = form1.cmb11_2_2.SelectedIndex.ToString();
+                    parameters = form1.cmb11_2_2.SelectedIndex.ToString();
                     if (mode != 0)
                     {
                         // Once mode is not 0, the tab requires a non-empty txt11_2_4. The text
@@ -1854,50 +1852,48 @@ namespace QRcode_Barcode_Tool
                         }
                         else
                         {
-                            int max = (int)form1.nud11_2_3.Value;
-                            int Byte;
+                            int position = (int)form1.nud11_2_3.Value;
+                            int maxPosition;
 
                             if (form1.toolMode == 2)
                             {
-                                Byte = 999;
+                                maxPosition = 999;
                             }
                             else
                             {
-                                Byte = 253;
+                                maxPosition = 253;
                             }
 
                             // The ASCII text is counted in units of three characters and may hold
                             // at most 8 units. Integer division means 25 or 26 characters still
                             // count as 8.
-                            if (max < 0 || max > Byte)
+                            if (position < 0 || position > maxPosition)
                             {
                                 MessageBox.Show("0 ≤ “ " + form1.lbl11_2_3.Text + " ” ≤ 253", form1.txtUnreasonable);
                                 form1.codeOK = false;
                             }
-                            else if (Convert.ToInt32(form1.ASCII_11_2_1.Length / 3) > 8)
+                            else if (form1.ASCII_11_2_1.Length / 3 > 8)
                             {
                                 MessageBox.Show("“" + form1.lbl11_2_4.Text + "”  " + form1.txtNoMoreThan8, form1.txtUnreasonable);
                                 form1.codeOK = false;
                             }
                             else
                             {
-                                string aspect;
+                                string positionText;
 
                                 // The checkbox is honoured only in toolMode 1, unlike on tab 0.
                                 if (form1.toolMode == 1 && form1.chk11_2_3.Checked)
                                 {
-                                    aspect = "254";
+                                    positionText = "254";
                                 }
                                 else
                                 {
-                                    aspect = form1.nud11_2_3.Value.ToString().PadLeft(3, '0');
+                                    positionText = form1.nud11_2_3.Value.ToString().PadLeft(3, '0');
                                 }
 
-                                string content;
-                                content = form1.ASCII_11_2_1;
                                 // The layout is the three-digit value, then the combo index, then
                                 // the ASCII text.
-                                set_ext_cmb = aspect + form1.cmb11_2_2.SelectedIndex.ToString() + content;
+                                parameters = positionText + form1.cmb11_2_2.SelectedIndex.ToString() + form1.ASCII_11_2_1;
                             }
                         }
                     }
@@ -1906,7 +1902,7 @@ namespace QRcode_Barcode_Tool
 
                 #region Level3
                 case 2:
-                    val3 = "2";
+                    levelDigit = "2";
                     if (form1.toolMode == 2 && form1.Mode_2D == 1)
                     {
                         mode = form1.cmb11_3_1_D01.SelectedIndex;
@@ -1920,7 +1916,7 @@ namespace QRcode_Barcode_Tool
                         mode = form1.cmb11_3_1_1D.SelectedIndex;
                     }
 
-                    set_ext_cmb = form1.cmb11_3_2.SelectedIndex.ToString();
+                    parameters = form1.cmb11_3_2.SelectedIndex.ToString();
                     if (mode != 0)
                     {
                         if (form1.txt11_3_1.Text == "")
@@ -1938,16 +1934,13 @@ namespace QRcode_Barcode_Tool
                             // Each count is the number of three-character units, written as two
                             // digits: 6 characters give "02". More than 99 units would give three
                             // digits.
-                            int val = Convert.ToInt32(form1.ASCII_11_3_1.Length / 3);
-                            int val2_3 = Convert.ToInt32(form1.ASCII_11_3_2.Length / 3);
-                            string branch = val.ToString().PadLeft(2, '0');
-                            string cut = "";
-                            string fee = val2_3.ToString().PadLeft(2, '0');
-                            cut = form1.ASCII_11_3_1;
-                            string he = form1.ASCII_11_3_2;
+                            int replacedCount = form1.ASCII_11_3_1.Length / 3;
+                            int replacementCount = form1.ASCII_11_3_2.Length / 3;
+                            string replacedCountText = replacedCount.ToString().PadLeft(2, '0');
+                            string replacementCountText = replacementCount.ToString().PadLeft(2, '0');
                             // The layout is the index, then the count and text of the first field,
                             // then the count and text of the second.
-                            set_ext_cmb = form1.cmb11_3_2.SelectedIndex.ToString() + branch + cut + fee + he;
+                            parameters = form1.cmb11_3_2.SelectedIndex.ToString() + replacedCountText + form1.ASCII_11_3_1 + replacementCountText + form1.ASCII_11_3_2;
                         }
                     }
                     break;
@@ -1955,7 +1948,7 @@ namespace QRcode_Barcode_Tool
 
                 #region Level4
                 case 3:
-                    val3 = "3";
+                    levelDigit = "3";
                     if (form1.toolMode == 2 && form1.Mode_2D == 1)
                     {
                         mode = form1.cmb11_4_1_D01.SelectedIndex;
@@ -1969,15 +1962,15 @@ namespace QRcode_Barcode_Tool
                         mode = form1.cmb11_4_1_1D.SelectedIndex;
                     }
 
-                    set_ext_cmb = form1.cmb11_4_2.SelectedIndex.ToString();
+                    parameters = form1.cmb11_4_2.SelectedIndex.ToString();
                     if (mode != 0)
                     {
                         // There are no range checks here; both numeric values are written as three
                         // digits.
-                        string screen = form1.cmb11_4_3.SelectedIndex.ToString();
-                        string fa = form1.nud11_4_4.Value.ToString().PadLeft(3, '0');
-                        string doc = form1.nud11_4_5.Value.ToString().PadLeft(3, '0');
-                        set_ext_cmb = set_ext_cmb + screen + fa + doc;
+                        string segment = form1.cmb11_4_3.SelectedIndex.ToString();
+                        string startLength = form1.nud11_4_4.Value.ToString().PadLeft(3, '0');
+                        string endLength = form1.nud11_4_5.Value.ToString().PadLeft(3, '0');
+                        parameters = parameters + segment + startLength + endLength;
                     }
                     break;
                 #endregion
@@ -1986,7 +1979,7 @@ namespace QRcode_Barcode_Tool
                 case 4:
                     // This uses the same level digit as tab 2. The layout built below is tab 2's
                     // with an empty second field, its count fixed at "00".
-                    val3 = "2";
+                    levelDigit = "2";
                     if (form1.toolMode == 2 && form1.Mode_2D == 1)
                     {
                         mode = form1.cmb11_5_1_D01.SelectedIndex;
@@ -2000,7 +1993,7 @@ namespace QRcode_Barcode_Tool
                         mode = form1.cmb11_5_1_1D.SelectedIndex;
                     }
 
-                    set_ext_cmb = form1.cmb11_5_2.SelectedIndex.ToString();
+                    parameters = form1.cmb11_5_2.SelectedIndex.ToString();
                     if (mode != 0)
                     {
                         if (form1.txb11_5_3.Text == "")
@@ -2012,10 +2005,9 @@ namespace QRcode_Barcode_Tool
                         {
                             // This uses the same two-digit count of three-character units as tab
                             // 2.
-                            int length = Convert.ToInt32(form1.ASCII_11_5_1.Length / 3);
-                            string branch = length.ToString().PadLeft(2, '0');
-                            string cut = form1.ASCII_11_5_1;
-                            set_ext_cmb = form1.cmb11_5_2.SelectedIndex.ToString() + branch + cut + "00";
+                            int hiddenCount = form1.ASCII_11_5_1.Length / 3;
+                            string hiddenCountText = hiddenCount.ToString().PadLeft(2, '0');
+                            parameters = form1.cmb11_5_2.SelectedIndex.ToString() + hiddenCountText + form1.ASCII_11_5_1 + "00";
                         }
                     }
                     break;
@@ -2238,40 +2230,40 @@ namespace QRcode_Barcode_Tool
             // codeOK is reset only at the end, after a failure; it is not set to true on entry.
             if (form1.codeOK)
             {
-                string val;
+                string code;
                 if (form1.toolMode == 2)
                 {
                     // In toolMode 2 the example above becomes "@02030991@".
-                    val = "@" + GS + val2 + val3 + DstPos + set_ext_cmb + "@";
+                    code = "@" + GS + command + levelDigit + DstPos + parameters + "@";
                 }
                 else
                 {
-                    val = GS + "6" + val2 + val3 + DstPos + set_ext_cmb;
+                    code = GS + "6" + command + levelDigit + DstPos + parameters;
                 }
 
                 // The code is shown in the box of the tab it was built for. Tab indices outside 0
                 // to 4 show nothing.
                 if (form1.tbc11.SelectedIndex == 0)
                 {
-                    form1.txt203Code1.Text = val;
+                    form1.txt203Code1.Text = code;
                 }
                 else if (form1.tbc11.SelectedIndex == 1)
                 {
-                    form1.txt203Code2.Text = val;
+                    form1.txt203Code2.Text = code;
                 }
                 else if (form1.tbc11.SelectedIndex == 2)
                 {
-                    form1.txt203Code3.Text = val;
+                    form1.txt203Code3.Text = code;
                 }
                 else if (form1.tbc11.SelectedIndex == 3)
                 {
-                    form1.txt203Code4.Text = val;
+                    form1.txt203Code4.Text = code;
                 }
                 else if (form1.tbc11.SelectedIndex == 4)
                 {
-                    form1.txt203Code5.Text = val;
+                    form1.txt203Code5.Text = code;
                 }
-                return val;
+                return code;
             }
             // This is reached only when codeOK was false. Resetting it here lets the next call
             // build a code.
