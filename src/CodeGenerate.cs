@@ -3122,7 +3122,7 @@ namespace QRcode_Barcode_Tool
             // Matching is exact and whole-string. A literal in the branches above that should warn
             // must appear here character for character. If one side is edited and the other is
             // not, the warning silently stops firing.
-            string[] myStrArray ={ 
+            string[] discontinuedCodes ={ 
                                   "@01995200@", 
                                   "@01995201@", 
                                   "@01998010@@01998010@@01998010@", 
@@ -3165,10 +3165,10 @@ namespace QRcode_Barcode_Tool
                         Discontinued = true;
                     }
                     else
-                        foreach (string str in myStrArray)
+                        foreach (string code in discontinuedCodes)
                         {
                             // A match against any entry is enough; the list order has no effect.
-                            if (CodeValue == str)
+                            if (CodeValue == code)
                             {
                                 Discontinued = true;
                             }
