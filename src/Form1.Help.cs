@@ -393,16 +393,16 @@ namespace QRcode_Barcode_Tool
             // the Windows regional settings.
             string date = DateTime.Now.ToString("T");
 
-            string Mode203;
-            if (toolMode == 2) Mode203 = CodeDisplay.GetDisplay(Page, txtCode1);
-            else Mode203 = CodeDisplay128.GetDisplay(Page, txtCode1);
+            string display;
+            if (toolMode == 2) display = CodeDisplay.GetDisplay(Page, txtCode1);
+            else display = CodeDisplay128.GetDisplay(Page, txtCode1);
             
             string debugTxt = "["+date+"] ";
 
             // The raw code appears only in Debug_Mode_Low.
             if (Debug_Mode_Low) debugTxt = debugTxt + "["+txtCode1+"] ";
 
-            debugTxt = debugTxt + Mode203 + "\r\n";
+            debugTxt = debugTxt + display + "\r\n";
             // The export keeps everything after the "[stamp] " prefix, so "[14:05:09] [A1] text\r\n"
             // becomes "[A1] text\r\n", also where the stamp holds a space ("2:05:09 PM").
             DebugText(debugTxt);
@@ -438,12 +438,12 @@ namespace QRcode_Barcode_Tool
         /// </summary>
         private void btn203JIEXI_Click(object sender, EventArgs e)
         {
-            string[] tempcode = CodeDisplay128.GetCode203JIEXI();
-            string debugTxt = tempcode[1];
-            // Substring(0, 1) needs tempcode[1] to hold at least one character. A value starting
+            string[] decoded = CodeDisplay128.GetCode203JIEXI();
+            string code = decoded[1];
+            // Substring(0, 1) needs decoded[1] to hold at least one character. A value starting
             // with "@" gets a second "@" at the end, so "@AB" is shown as "@AB@".
-            if (debugTxt.Substring(0,1) == "@") debugTxt = debugTxt + "@";
-            MessageBox.Show(tempcode[0], "配置码解析：" + debugTxt);
+            if (code.Substring(0,1) == "@") code = code + "@";
+            MessageBox.Show(decoded[0], "配置码解析：" + code);
         }
         /// <summary>
         /// Shared SelectedIndexChanged handler for the page-setting combos. Each branch returns, so
@@ -613,14 +613,14 @@ namespace QRcode_Barcode_Tool
             if (visible)
             {
                 gbValue.Visible = true;
-                gbJILU.Size = new Size() { Width = 454, Height = 168 };
-                txtSettings.Size = new Size() { Width = 444, Height = 126 };
+                gbJILU.Size = new Size(454, 168);
+                txtSettings.Size = new Size(444, 126);
             }
             else
             {
                 gbValue.Visible = false;
-                gbJILU.Size = new Size() { Width = 666, Height = 168 };
-                txtSettings.Size = new Size() { Width = 656, Height = 126 };
+                gbJILU.Size = new Size(666, 168);
+                txtSettings.Size = new Size(656, 126);
             }
         }
 
