@@ -35,21 +35,21 @@ namespace QRcode_Barcode_Tool
 						{
 							continue;
 						}
-						string str2 = property.Value.ToString();
-						if (str2.IndexOf("VID") == -1)
+						string deviceId = property.Value.ToString();
+						if (deviceId.IndexOf("VID") == -1)
 						{
 							continue;
 						}
 						// Takes the four characters after "VID_" and "PID_", e.g.
 						// "USB\VID_0C2E&PID_0900" gives "0C2E" and "0900".
-						string str3 = str2.Substring(str2.IndexOf("VID") + 4, 4);
-						string str4 = str2.Substring(str2.IndexOf("PID") + 4, 4);
-						if (!(str3 != "0C2E"))
+						string vid = deviceId.Substring(deviceId.IndexOf("VID") + 4, 4);
+						string pid = deviceId.Substring(deviceId.IndexOf("PID") + 4, 4);
+						if (vid == "0C2E")
 						{
 							ynComName = managementObject["Name"].ToString();
 							return ynComName;
 						}
-						if (str4 == "0900")
+						if (pid == "0900")
 						{
 							ynComName = managementObject["Name"].ToString();
 							return ynComName;
@@ -148,34 +148,34 @@ namespace QRcode_Barcode_Tool
 				}
 			}
 			lblExportMessage.Visible = false;
-			string str = DateTime.Now.ToString("T");
-			string str1 = string.Concat("[", str, "] ");
+			string time = DateTime.Now.ToString("T");
+			string logLine = string.Concat("[", time, "] ");
 			if (codeValue == "")
 			{
-				DebugText(string.Concat(str1, txtSetCommand, "null ❌\r\n"));
+				DebugText(string.Concat(logLine, txtSetCommand, "null ❌\r\n"));
 				sendLen++;
 				return;
 			}
 			byte[] bytes = Encoding.Default.GetBytes(codeValue);
-			string str2 = "";
+			string payloadHex = "";
 			for (int i = 0; i < bytes.Length; i++)
 			{
-				str2 = string.Concat(str2, bytes[i].ToString("X2"));
+				payloadHex = string.Concat(payloadHex, bytes[i].ToString("X2"));
 			}
-			string str3 = (bytes.Length + 1).ToString("X2");
+			string lengthHex = (bytes.Length + 1).ToString("X2");
 			// Frame is "0201", a length byte (payload bytes + 1), "01", the payload as hex, then
 			// "0D0D". Example: "AB" gives 41 42, length 03, frame "0201030141420D0D". The length
 			// stays one byte only while the payload is at most 254 bytes.
-			string str4 = string.Concat(new string[] { "0201", str3, "01", str2, "0D0D" });
+			string frame = string.Concat("0201", lengthHex, "01", payloadHex, "0D0D");
 			Thread.Sleep(50);
-			SerialSendHEX(true, str4);
+			SerialSendHEX(true, frame);
 			if (Debug_Mode_Low)
 			{
-				str1 = string.Concat(new string[] { str1, txtSetCommand, codeValue, " " });
+				logLine = string.Concat(logLine, txtSetCommand, codeValue, " ");
 			}
 			if (Debug_Mode_Low)
 			{
-				str1 = string.Concat(new string[] { str1, txtCOMsend, str4, " ✔ " });
+				logLine = string.Concat(logLine, txtCOMsend, frame, " ✔ ");
 			}
 			string display = null;
 			if (toolMode == 1)
@@ -187,27 +187,27 @@ namespace QRcode_Barcode_Tool
 				display = CodeDisplay.GetDisplay(Page, codeValue);
 			}
 			// Only the text after the first '>' is logged.
-			int num = display.IndexOf(">");
-			if (num >= 0)
+			int arrow = display.IndexOf(">");
+			if (arrow >= 0)
 			{
-				display = display.Substring(num + 1);
+				display = display.Substring(arrow + 1);
 			}
 			Thread.Sleep(200);
 			if (YNCOM.IsOpen)
 			{
-				byte[] numArray = new byte[YNCOM.BytesToRead];
-				if (numArray.Length != 0)
+				byte[] reply = new byte[YNCOM.BytesToRead];
+				if (reply.Length != 0)
 				{
-					YNCOM.Read(numArray, 0, numArray.Length);
-					string str5 = File.ByteToStrASCII(numArray);
+					YNCOM.Read(reply, 0, reply.Length);
+					string replyText = File.ByteToStrASCII(reply);
 					// Drops any bytes that arrive after the read, so they are not taken as the
 					// next command's reply.
 					YNCOM.DiscardInBuffer();
-					DebugText(string.Concat(new string[] { str1, display, " 【", str5, "】\r\n" }));
+					DebugText(string.Concat(logLine, display, " 【", replyText, "】\r\n"));
 				}
 				else
 				{
-					DebugText(str1 + display + "\r\n");
+					DebugText(logLine + display + "\r\n");
 				}
 				sendLen++;
 			}
@@ -221,11 +221,11 @@ namespace QRcode_Barcode_Tool
 				{
 					return;
 				}
-				foreach (byte num in Encoding.Default.GetBytes(strSend))
+				foreach (byte b in Encoding.Default.GetBytes(strSend))
 				{
 					// Only hex digits and spaces pass; any other byte stops the whole send before
 					// anything is written.
-					if ((num < 48 || num > 57) && (num < 65 || num > 70) && (num < 97 || num > 102) && num != 32)
+					if ((b < 48 || b > 57) && (b < 65 || b > 70) && (b < 97 || b > 102) && b != 32)
 					{
 						MessageBox.Show(string.Concat(txtContentRange, "0-9、A-Z、a-z、Spacebar(空格)"));
 						return;
@@ -233,8 +233,8 @@ namespace QRcode_Barcode_Tool
 				}
 				if (sendHEX)
 				{
-					byte[] numArray = File.StrHexToByte_Auto(strSend);
-					YNCOM.Write(numArray, 0, numArray.Length);
+					byte[] bytes = File.StrHexToByte_Auto(strSend);
+					YNCOM.Write(bytes, 0, bytes.Length);
 					reset_flag = 1;
 					return;
 				}
@@ -251,8 +251,8 @@ namespace QRcode_Barcode_Tool
 		private void btnC4N2_Click(object sender, EventArgs e)
 		{
 			funCaps4_Num2();
-			string str = DateTime.Now.ToString("T");
-			DebugText(string.Concat(new string[] { "[", str, "] 指令模式：扫码枪清脆\"di-di\"两声：正在切换模式指令模式。两秒后沉闷\"du-du\"两声：切换完成。如果没有声音可能是连接线不稳定，或者当前模式已在指令模式。\r\n" }));
+			string time = DateTime.Now.ToString("T");
+			DebugText(string.Concat("[", time, "] 指令模式：扫码枪清脆\"di-di\"两声：正在切换模式指令模式。两秒后沉闷\"du-du\"两声：切换完成。如果没有声音可能是连接线不稳定，或者当前模式已在指令模式。\r\n"));
 		}
 
 		private void btnDisconnect_Click(object sender, EventArgs e)
@@ -279,15 +279,15 @@ namespace QRcode_Barcode_Tool
 			if (sender == btn015_COMchange)
 			{
 				byte[] bytes = Encoding.Default.GetBytes(txb015_ATSendTXT.Text);
-				string str = "";
+				string payloadHex = "";
 				for (int i = 0; i < bytes.Length; i++)
 				{
-					str = string.Concat(str, bytes[i].ToString("X2"));
+					payloadHex = string.Concat(payloadHex, bytes[i].ToString("X2"));
 				}
-				string str1 = (bytes.Length + 1).ToString("X2");
+				string lengthHex = (bytes.Length + 1).ToString("X2");
 				// Builds the same frame as VCOM_Send so the user can see it; the two must stay in
 				// step.
-				txb015_ATSendTXT.Text = string.Concat(new string[] { "0201", str1, "01", str, "0D0D" });
+				txb015_ATSendTXT.Text = string.Concat("0201", lengthHex, "01", payloadHex, "0D0D");
 			}
 		}
 
@@ -306,12 +306,12 @@ namespace QRcode_Barcode_Tool
 			if (sender == nud502min)
 			{
 				// Keeps the time between 0 min 10 s and 166 min 40 s.
-				if (nud502min.Value == (decimal)0 && cmb502sec.Text == "0")
+				if (nud502min.Value == 0 && cmb502sec.Text == "0")
 				{
 					cmb502sec.Text = "10";
 					return;
 				}
-				if (nud502min.Value == (decimal)166 && cmb502sec.Text == "50")
+				if (nud502min.Value == 166 && cmb502sec.Text == "50")
 				{
 					cmb502sec.Text = "40";
 					return;
@@ -321,7 +321,7 @@ namespace QRcode_Barcode_Tool
 			{
 				// Shows one decimal only when the tenths digit is not zero: 2.5 gives 25 % 10 = 5,
 				// so one place; 3.0 gives none.
-				if (nud902.Value * new decimal(10) % new decimal(10) != (decimal)0)
+				if (nud902.Value * 10 % 10 != 0)
 				{
 					nud902.DecimalPlaces = 1;
 					return;
@@ -335,36 +335,36 @@ namespace QRcode_Barcode_Tool
 			try
 			{
 				Size size = pbCode.Size;
-				int width = size.Width;
-				int height = size.Height;
+				int oldWidth = size.Width;
+				int oldHeight = size.Height;
 				// One wheel step grows both sides by Delta. The size stays between the panel size
 				// and 50 times it.
-				int width1 = size.Width + e.Delta;
-				int height1 = size.Height + e.Delta;
-				if (width1 < pnl_pbCode.Width || height1 < pnl_pbCode.Height)
+				int newWidth = size.Width + e.Delta;
+				int newHeight = size.Height + e.Delta;
+				if (newWidth < pnl_pbCode.Width || newHeight < pnl_pbCode.Height)
 				{
 					return;
 				}
-				if (width1 > pnl_pbCode.Width * 50 || height1 > pnl_pbCode.Height * 50)
+				if (newWidth > pnl_pbCode.Width * 50 || newHeight > pnl_pbCode.Height * 50)
 				{
 					return;
 				}
-				size.Width = width1;
-				size.Height = height1;
+				size.Width = newWidth;
+				size.Height = newHeight;
 				pbCode.Size = size;
 				// Moves the image so the point under the panel centre stays put, scaled by the old
 				// size.
-				int x = pbCode.Location.X - e.Delta * (pnl_pbCode.Width / 2 - pbCode.Location.X) / width;
-				int y = pbCode.Location.Y - e.Delta * (pnl_pbCode.Height / 2 - pbCode.Location.Y) / height;
-				int width2 = pbCode.Width - pnl_pbCode.Width;
-				int height2 = pbCode.Height - pnl_pbCode.Height;
-				if (Math.Abs(pbCode.Location.X) > width2)
+				int x = pbCode.Location.X - e.Delta * (pnl_pbCode.Width / 2 - pbCode.Location.X) / oldWidth;
+				int y = pbCode.Location.Y - e.Delta * (pnl_pbCode.Height / 2 - pbCode.Location.Y) / oldHeight;
+				int overflowX = pbCode.Width - pnl_pbCode.Width;
+				int overflowY = pbCode.Height - pnl_pbCode.Height;
+				if (Math.Abs(pbCode.Location.X) > overflowX)
 				{
-					x = -width2;
+					x = -overflowX;
 				}
-				if (Math.Abs(pbCode.Location.Y) > height2)
+				if (Math.Abs(pbCode.Location.Y) > overflowY)
 				{
-					y = -height2;
+					y = -overflowY;
 				}
 				// The image may not start right of or below the panel's top-left corner.
 				if (x > 0)
@@ -452,56 +452,53 @@ namespace QRcode_Barcode_Tool
 			{
 				return;
 			}
-			string text = item.SubItems[0].Text;
-			string text1 = item.SubItems[1].Text;
-			string text2 = item.SubItems[2].Text;
-			if (text == null)
+			string decimalCode = item.SubItems[0].Text;
+			string hexCode = item.SubItems[1].Text;
+			string character = item.SubItems[2].Text;
+			if (decimalCode == null)
 			{
 				return;
 			}
-			if (text1 == null)
+			if (hexCode == null)
 			{
 				return;
 			}
-			if (text2 == null)
+			if (character == null)
 			{
 				return;
 			}
-			string str = text2;
-			string str1 = text;
-			string str2 = charType;
-			if (str2 != null)
+			if (charType != null)
 			{
-				if (str2 == "添加字符")
+				if (charType == "添加字符")
 				{
-					lst8_2_1.Add(str);
-					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, str);
-					txt11_2_4.Text = string.Concat(txt11_2_4.Text, str);
-					ASCII_11_2_1 = string.Concat(ASCII_11_2_1, str1);
+					lst8_2_1.Add(character);
+					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, character);
+					txt11_2_4.Text = string.Concat(txt11_2_4.Text, character);
+					ASCII_11_2_1 = string.Concat(ASCII_11_2_1, decimalCode);
 					return;
 				}
-				if (str2 == "被替换字符")
+				if (charType == "被替换字符")
 				{
-					lst8_3_1.Add(str);
-					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, str);
-					txt11_3_1.Text = string.Concat(txt11_3_1.Text, str);
-					ASCII_11_3_1 = string.Concat(ASCII_11_3_1, str1);
+					lst8_3_1.Add(character);
+					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, character);
+					txt11_3_1.Text = string.Concat(txt11_3_1.Text, character);
+					ASCII_11_3_1 = string.Concat(ASCII_11_3_1, decimalCode);
 					return;
 				}
-				if (str2 == "替换字符")
+				if (charType == "替换字符")
 				{
-					lst8_3_2.Add(str);
-					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, str);
-					txt11_3_2.Text = string.Concat(txt11_3_2.Text, str);
-					ASCII_11_3_2 = string.Concat(ASCII_11_3_2, str1);
+					lst8_3_2.Add(character);
+					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, character);
+					txt11_3_2.Text = string.Concat(txt11_3_2.Text, character);
+					ASCII_11_3_2 = string.Concat(ASCII_11_3_2, decimalCode);
 					return;
 				}
-				if (str2 == "隐藏字符")
+				if (charType == "隐藏字符")
 				{
-					lst8_5_1.Add(str);
-					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, str);
-					txb11_5_3.Text = string.Concat(txb11_5_3.Text, str);
-					ASCII_11_5_1 = string.Concat(ASCII_11_5_1, str1);
+					lst8_5_1.Add(character);
+					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, character);
+					txb11_5_3.Text = string.Concat(txb11_5_3.Text, character);
+					ASCII_11_5_1 = string.Concat(ASCII_11_5_1, decimalCode);
 				}
 			}
 		}
