@@ -14,7 +14,7 @@ namespace QRcode_Barcode_Tool
         /// <summary>
         /// 生成二维码QR，按设置页“编码字符集”cmb007CharSet 所选的字符集编码
         /// </summary>
-        public static Image Generate1(string text, int width, int height)
+        public static Image GenerateQRCode(string text, int width, int height)
         {
             BarcodeWriter writer = new BarcodeWriter
             {
@@ -34,7 +34,7 @@ namespace QRcode_Barcode_Tool
         /// 按条码类型 kind（ZXing 的格式名，如 "EAN_13"）生成条码；该类型容不下 text 时返回 null。
         /// 返回 32 位图：Mono 的 libgdiplus 画不出与图框同大的 24 位图（Form2 会空白）
         /// </summary>
-        public static Image Generate4(string text, int width, int height, string kind)
+        public static Image GenerateBarcode(string text, int width, int height, string kind)
         {
             try
             {

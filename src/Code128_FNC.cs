@@ -12,7 +12,7 @@ namespace QRcode_Barcode_Tool
         /// <summary>
         /// fnc：0 不加，1-4 为 FNC1-FNC4（cmb006FNC 的序号）；showText 为真时在条码下方显示内容
         /// </summary>
-        public static Image fun1(string text, int fnc, bool showText)
+        public static Image Generate(string text, int fnc, bool showText)
         {
             int width = Form1.form1.pbCode.Width;
             int height = Form1.form1.pbCode.Height;

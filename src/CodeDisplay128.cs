@@ -1826,9 +1826,9 @@ namespace QRcode_Barcode_Tool
                     }
                     funSaveTitle = addGroup + "\t参数存入地址：第" + (Convert.ToInt32(addGroup) + 1) + "组\n";
                     string addedChars ="";
-                    // The added characters shown come from lst8_2_1, not from decoding addField.
-                    for (int i = 0; i < form1.lst8_2_1.Count; i++) {
-                        addedChars += form1.lst8_2_1[i];         
+                    // The added characters shown come from lst11_2_1, not from decoding addField.
+                    for (int i = 0; i < form1.lst11_2_1.Count; i++) {
+                        addedChars += form1.lst11_2_1[i];         
                     }
                     string addTitle2 = addField + "\t加入字符内容：" + addedChars + "\n";
                     funSaveTitle = addTitle + funSaveTitle + addTitle2;
@@ -1894,24 +1894,24 @@ namespace QRcode_Barcode_Tool
                     }
                     string replacedCountTitle = replacedCountField + "\t被替换字符数量：" + replacedCount+ "\n";
                     string replacedChars = "";
-                    // The replaced characters shown come from lst8_3_1, not from the digits in
+                    // The replaced characters shown come from lst11_3_1, not from the digits in
                     // replacedField.
-                    for (int i = 0; i < form1.lst8_3_1.Count; i++)
+                    for (int i = 0; i < form1.lst11_3_1.Count; i++)
                     {
-                        replacedChars += form1.lst8_3_1[i];
+                        replacedChars += form1.lst11_3_1[i];
                     }
                     string replacedTitle = replacedField + "\t被替换字符：" + replacedChars + "\n";
                     string replacementCountTitle = replacementCountField + "\t替换字符数量：" + replacementCount + "\n";
                     string replacementChars = "";
-                    // "无" is shown when the replacement count is zero. Entries of lst8_3_2 are
+                    // "无" is shown when the replacement count is zero. Entries of lst11_3_2 are
                     // still appended after it.
                     if (replacementCount == 0)
                     {
                         replacementChars = "无";
                     }
-                    for (int i = 0; i < form1.lst8_3_2.Count; i++)
+                    for (int i = 0; i < form1.lst11_3_2.Count; i++)
                     {
-                        replacementChars += form1.lst8_3_2[i];
+                        replacementChars += form1.lst11_3_2[i];
                     }
                     string replacementTitle = replacementField + "\t替换字符：" + replacementChars + "\n";
 
@@ -1967,12 +1967,12 @@ namespace QRcode_Barcode_Tool
                     break;
                 case 4:
                     // Only the group at position 8 is decoded. The characters shown come from
-                    // lst8_5_1.
+                    // lst11_5_1.
                     string hideGroup = config.Substring(8, 1);
                     string hiddenChars = "";
-                    for (int i = 0; i < form1.lst8_5_1.Count; i++)
+                    for (int i = 0; i < form1.lst11_5_1.Count; i++)
                     {
-                        hiddenChars += form1.lst8_5_1[i];
+                        hiddenChars += form1.lst11_5_1[i];
                     }
 
                     string hideTypeText;

@@ -355,7 +355,7 @@ namespace QRcode_Barcode_Tool
         /// <summary>
         /// 通过reset初始化方式加载所有功能页面（1D/2D）,失能控件
         /// </summary>
-        public static System.Windows.Forms.Control[] modechance_Control = new System.Windows.Forms.Control[] {
+        public static System.Windows.Forms.Control[] modeChange_Control = new System.Windows.Forms.Control[] {
         };
 
         /// <summary>

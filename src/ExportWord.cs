@@ -25,7 +25,7 @@ namespace QRcode_Barcode_Tool
         /// <summary>
         /// kind：QR_CODE、CODE_128_FNC 或其他 ZXing 格式名；返回生成的文件路径，未生成时返回 ""
         /// </summary>
-        public static string fun1(string kind, int fnc, bool showText)
+        public static string Export(string kind, int fnc, bool showText)
         {
             Form1 form1 = Form1.form1;
             if (MessageBox.Show(form1.txtIfCreatDoc, form1.Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
@@ -51,15 +51,15 @@ namespace QRcode_Barcode_Tool
                 Image picture;
                 if (kind == "QR_CODE")
                 {
-                    picture = BarcodeHelper.Generate1(item.Key, 150, 150);
+                    picture = BarcodeHelper.GenerateQRCode(item.Key, 150, 150);
                 }
                 else if (kind == "CODE_128_FNC")
                 {
-                    picture = Code128_FNC.fun1(item.Key, fnc, showText);
+                    picture = Code128_FNC.Generate(item.Key, fnc, showText);
                 }
                 else
                 {
-                    picture = BarcodeHelper.Generate4(item.Key, 300, 150, kind);
+                    picture = BarcodeHelper.GenerateBarcode(item.Key, 300, 150, kind);
                 }
                 XWPFRun run = doc.CreateParagraph().CreateRun();
                 if (picture != null)

@@ -40,13 +40,13 @@ namespace QRcode_Barcode_Tool
 
 		public string txtLine = "————————————";
 
-		public List<string> lst8_2_1 = new List<string>();
+		public List<string> lst11_2_1 = new List<string>();
 
-		public List<string> lst8_3_1 = new List<string>();
+		public List<string> lst11_3_1 = new List<string>();
 
-		public List<string> lst8_3_2 = new List<string>();
+		public List<string> lst11_3_2 = new List<string>();
 
-		public List<string> lst8_5_1 = new List<string>();
+		public List<string> lst11_5_1 = new List<string>();
 
 		public string ASCII_11_2_1 = "";
 
@@ -66,10 +66,10 @@ namespace QRcode_Barcode_Tool
 		{
 			InitializeComponent();
 			form1 = this;
-			initialization1();
+			initialization();
 		}
 
-		private void initialization1()
+		private void initialization()
 		{
 			new dataCountry();
 			SetLanguage(language);
@@ -327,7 +327,7 @@ namespace QRcode_Barcode_Tool
 		{
 			if (sender == btn004Export)
 			{
-				ExportWord.fun1(cmb004Type2D.SelectedItem.ToString(), cmb006FNC.SelectedIndex, Debug_Mode_Low);
+				ExportWord.Export(cmb004Type2D.SelectedItem.ToString(), cmb006FNC.SelectedIndex, Debug_Mode_Low);
 			}
 			else if (sender == btn001Version)
 			{
@@ -510,7 +510,7 @@ namespace QRcode_Barcode_Tool
 				}
 				else if ((Button)sender == btnExport)
 				{
-					string path = (toolMode != 1) ? ExportWord.fun1("QR_CODE", 3, Debug_Mode_Low) : ExportWord.fun1("CODE_128_FNC", 3, Debug_Mode_Low);
+					string path = (toolMode != 1) ? ExportWord.Export("QR_CODE", 3, Debug_Mode_Low) : ExportWord.Export("CODE_128_FNC", 3, Debug_Mode_Low);
 					// An empty result means no file was generated, so no message is shown.
 					if (path != "")
 					{
@@ -606,7 +606,7 @@ namespace QRcode_Barcode_Tool
 			}
 			if (command != "")
 			{
-				pbCode.BackgroundImage = BarcodeHelper.Generate1(command, pbCode.Width, pbCode.Height);
+				pbCode.BackgroundImage = BarcodeHelper.GenerateQRCode(command, pbCode.Width, pbCode.Height);
 			}
 			DebugText(logLine + "\r\n");
 		}
@@ -624,13 +624,13 @@ namespace QRcode_Barcode_Tool
 			toolMode = 1;
 			pbCode.BackgroundImage = tsbtnMode1.Image;
 			lblExportMessage.Visible = false;
-			MODE_2D_ContrilChange(Mode_2D);
+			MODE_2D_ControlChange(Mode_2D);
 			// Pages 15 and 16 belong to mode 2, so mode 1 shows page 10 instead.
 			if (Page == 15 || Page == 16)
 			{
 				Page_Switch(10);
 			}
-			foreach (Control control in dataControl.modechance_Control)
+			foreach (Control control in dataControl.modeChange_Control)
 			{
 				control.Visible = false;
 			}
@@ -678,7 +678,7 @@ namespace QRcode_Barcode_Tool
 					Page_Switch(16);
 				}
 			}
-			foreach (Control control in dataControl.modechance_Control)
+			foreach (Control control in dataControl.modeChange_Control)
 			{
 				control.Visible = false;
 			}
@@ -874,7 +874,7 @@ namespace QRcode_Barcode_Tool
 				else
 				{
 					txtCodeDisplay();
-					pbCode.BackgroundImage = Code128_FNC.fun1(txtCode1, 3, Debug_Mode_Low);
+					pbCode.BackgroundImage = Code128_FNC.Generate(txtCode1, 3, Debug_Mode_Low);
 					btnExport.Enabled = true;
 				}
 			}
@@ -889,7 +889,7 @@ namespace QRcode_Barcode_Tool
 				// main picture for this call only.
 				if (codeOK)
 				{
-					pbCode.BackgroundImage = BarcodeHelper.Generate1(txtCode1, pbCode.Width, pbCode.Height);
+					pbCode.BackgroundImage = BarcodeHelper.GenerateQRCode(txtCode1, pbCode.Width, pbCode.Height);
 				}
 				// Type 0 keeps the QR code in the main picture. Type 1 draws Code 128 FNC in
 				// Form2. Other types send the raw value to Form2. Both Form2 cases clear the main
@@ -897,14 +897,14 @@ namespace QRcode_Barcode_Tool
 				if (cmb004Type2D.SelectedIndex == 1)
 				{
 					Form2 form = new Form2();
-					form.codeOK(Code_128_FNC(txtCode1, cmb006FNC.SelectedIndex, Debug_Mode_Low), cmb004Type2D.Text, language);
+					form.ShowCode(Code_128_FNC(txtCode1, cmb006FNC.SelectedIndex, Debug_Mode_Low), cmb004Type2D.Text, language);
 					form.Show();
 					pbCode.BackgroundImage = null;
 				}
 				else if (cmb004Type2D.SelectedIndex != 0)
 				{
 					Form2 form = new Form2();
-					form.codeOK(txtCode1, cmb004Type2D.Text, language);
+					form.ShowCode(txtCode1, cmb004Type2D.Text, language);
 					form.Show();
 					pbCode.BackgroundImage = null;
 				}
@@ -1013,11 +1013,11 @@ namespace QRcode_Barcode_Tool
 				Form2 form = new Form2();
 				if (cmb005TypeManual.SelectedIndex == 1)
 				{
-					form.codeOK(Code_128_FNC(txtCode.Text, cmb006FNC.SelectedIndex, Debug_Mode_Low), cmb005TypeManual.Text, language);
+					form.ShowCode(Code_128_FNC(txtCode.Text, cmb006FNC.SelectedIndex, Debug_Mode_Low), cmb005TypeManual.Text, language);
 				}
 				else
 				{
-					form.codeOK(txtCode.Text, cmb005TypeManual.Text, language);
+					form.ShowCode(txtCode.Text, cmb005TypeManual.Text, language);
 				}
 				form.Show();
 				pbCode.BackgroundImage = null;
@@ -1026,7 +1026,7 @@ namespace QRcode_Barcode_Tool
 			{
 				if (cmb005TypeManual.SelectedIndex == 0)
 				{
-					pbCode.BackgroundImage = BarcodeHelper.Generate1(txtCode.Text, pbCode.Width, pbCode.Height);
+					pbCode.BackgroundImage = BarcodeHelper.GenerateQRCode(txtCode.Text, pbCode.Width, pbCode.Height);
 				}
 				else if (cmb005TypeManual.SelectedIndex == 1)
 				{
@@ -1034,7 +1034,7 @@ namespace QRcode_Barcode_Tool
 				}
 				else
 				{
-					pbCode.BackgroundImage = BarcodeHelper.Generate4(txtCode.Text, pbCode.Width, pbCode.Height, cmb005TypeManual.Text);
+					pbCode.BackgroundImage = BarcodeHelper.GenerateBarcode(txtCode.Text, pbCode.Width, pbCode.Height, cmb005TypeManual.Text);
 				}
 				// Copy and save are enabled only when an image was actually produced.
 				if (pbCode.BackgroundImage != null)

@@ -36,12 +36,12 @@ namespace QRcode_Barcode_Tool
                         // never sees index -1. The picker display stays blank.
                         if (ASCII_11_2_1.Length > 0)
                         {
-                            lst8_2_1.RemoveAt(lst8_2_1.Count - 1);
+                            lst11_2_1.RemoveAt(lst11_2_1.Count - 1);
                             txt11_2_4.Text = "";
                             // Drops the last character's 3-digit code. Example: "065066" becomes
                             // "065" as the list loses its last entry.
                             ASCII_11_2_1 = ASCII_11_2_1.Substring(0, ASCII_11_2_1.Length - 3);
-                            foreach (string s in lst8_2_1)
+                            foreach (string s in lst11_2_1)
                                 txt_11_Char_show.Text += s;
                             txt11_2_4.Text = txt_11_Char_show.Text;
                         }
@@ -50,10 +50,10 @@ namespace QRcode_Barcode_Tool
                     case "被替换字符":
                         if (ASCII_11_3_1.Length > 0)
                         {
-                            lst8_3_1.RemoveAt(lst8_3_1.Count - 1);
+                            lst11_3_1.RemoveAt(lst11_3_1.Count - 1);
                             txt11_3_1.Text = "";
                             ASCII_11_3_1 = ASCII_11_3_1.Substring(0, ASCII_11_3_1.Length - 3);
-                            foreach (string s in lst8_3_1)
+                            foreach (string s in lst11_3_1)
                                 txt_11_Char_show.Text += s;
                             txt11_3_1.Text = txt_11_Char_show.Text;
                         }
@@ -62,10 +62,10 @@ namespace QRcode_Barcode_Tool
                     case "替换字符":
                         if (ASCII_11_3_2.Length > 0)
                         {
-                            lst8_3_2.RemoveAt(lst8_3_2.Count - 1);
+                            lst11_3_2.RemoveAt(lst11_3_2.Count - 1);
                             txt11_3_2.Text = "";
                             ASCII_11_3_2 = ASCII_11_3_2.Substring(0, ASCII_11_3_2.Length - 3);
-                            foreach (string s in lst8_3_2)
+                            foreach (string s in lst11_3_2)
                                 txt_11_Char_show.Text += s;
                             txt11_3_2.Text = txt_11_Char_show.Text;
                         }
@@ -74,10 +74,10 @@ namespace QRcode_Barcode_Tool
                     case "隐藏字符":
                         if (ASCII_11_5_1.Length > 0)
                         {
-                            lst8_5_1.RemoveAt(lst8_5_1.Count - 1);
+                            lst11_5_1.RemoveAt(lst11_5_1.Count - 1);
                             txb11_5_3.Text = "";
                             ASCII_11_5_1 = ASCII_11_5_1.Substring(0, ASCII_11_5_1.Length - 3);
-                            foreach (string s in lst8_5_1)
+                            foreach (string s in lst11_5_1)
                                 txt_11_Char_show.Text += s;
                             txb11_5_3.Text = txt_11_Char_show.Text;
                         }
@@ -92,33 +92,33 @@ namespace QRcode_Barcode_Tool
                 switch (charType)
                 {
                     case "添加字符":
-                        while (lst8_2_1.Count > 0)
+                        while (lst11_2_1.Count > 0)
                         {
-                            lst8_2_1.RemoveAt(0);
+                            lst11_2_1.RemoveAt(0);
                         }
                         txt11_2_4.Text = "";
                         ASCII_11_2_1 = "";
                         break;
                     case "被替换字符":
-                        while (lst8_3_1.Count > 0)
+                        while (lst11_3_1.Count > 0)
                         {
-                            lst8_3_1.RemoveAt(0);
+                            lst11_3_1.RemoveAt(0);
                         }
                         txt11_3_1.Text = "";
                         ASCII_11_3_1 = "";
                         break;
                     case "替换字符":
-                        while (lst8_3_2.Count > 0)
+                        while (lst11_3_2.Count > 0)
                         {
-                            lst8_3_2.RemoveAt(0);
+                            lst11_3_2.RemoveAt(0);
                         }
                         txt11_3_2.Text = "";
                         ASCII_11_3_2 = "";
                         break;
                     case "隐藏字符":
-                        while (lst8_5_1.Count > 0)
+                        while (lst11_5_1.Count > 0)
                         {
-                            lst8_5_1.RemoveAt(0);
+                            lst11_5_1.RemoveAt(0);
                         }
                         txb11_5_3.Text = "";
                         ASCII_11_5_1 = "";
@@ -132,25 +132,25 @@ namespace QRcode_Barcode_Tool
                 if (button == txt11_2_4)
                 {
                     charType = "添加字符";
-                    foreach (string s in lst8_2_1)
+                    foreach (string s in lst11_2_1)
                         txt_11_Char_show.Text += s;
                 }
                 else if (button == txt11_3_1)
                 {
                     charType = "被替换字符";
-                    foreach (string s in lst8_3_1)
+                    foreach (string s in lst11_3_1)
                         txt_11_Char_show.Text += s;
                 }
                 else if (button == txt11_3_2)
                 {
                     charType = "替换字符";
-                    foreach (string s in lst8_3_2)
+                    foreach (string s in lst11_3_2)
                         txt_11_Char_show.Text += s;
                 }
                 else if (button == txb11_5_3)
                 {
                     charType = "隐藏字符";
-                    foreach (string s in lst8_5_1)
+                    foreach (string s in lst11_5_1)
                         txt_11_Char_show.Text += s;
                 }
                 pnl_11_SelectChar.Visible = true;
@@ -204,7 +204,7 @@ namespace QRcode_Barcode_Tool
         /// starts at code 0, the second at 33 and the third at 140. For example, index 0 of the
         /// second list gives "033" and index 2 of the third gives "142".
         /// </summary>
-        private void lstb88_SelectedIndexChanged(object sender, EventArgs e)
+        private void lstb_11_SelectChar_SelectedIndexChanged(object sender, EventArgs e)
         {
             string character = "";
             string code = "";
@@ -229,25 +229,25 @@ namespace QRcode_Barcode_Tool
             switch (charType)
             {
                 case "添加字符":
-                    lst8_2_1.Add(character);
+                    lst11_2_1.Add(character);
                     txt_11_Char_show.Text += character;
                     txt11_2_4.Text += character;
                     ASCII_11_2_1 = ASCII_11_2_1 + code;
                     break;
                 case "被替换字符":
-                    lst8_3_1.Add(character);
+                    lst11_3_1.Add(character);
                     txt_11_Char_show.Text += character;
                     txt11_3_1.Text += character;
                     ASCII_11_3_1 = ASCII_11_3_1 + code;
                     break;
                 case "替换字符":
-                    lst8_3_2.Add(character);
+                    lst11_3_2.Add(character);
                     txt_11_Char_show.Text += character;
                     txt11_3_2.Text += character;
                     ASCII_11_3_2 = ASCII_11_3_2 + code;
                     break;
                 case "隐藏字符":
-                    lst8_5_1.Add(character);
+                    lst11_5_1.Add(character);
                     txt_11_Char_show.Text += character;
                     txb11_5_3.Text += character;
                     ASCII_11_5_1 = ASCII_11_5_1 + code;
@@ -259,7 +259,7 @@ namespace QRcode_Barcode_Tool
 
         private Image Code_128_FNC(string txtCode, int cmb006FNC, bool debugMode)
         {
-            return Code128_FNC.fun1(txtCode, cmb006FNC, debugMode);
+            return Code128_FNC.Generate(txtCode, cmb006FNC, debugMode);
         }
 
         #endregion
@@ -357,7 +357,7 @@ namespace QRcode_Barcode_Tool
                 lblMode_2D.Text = "D01";
                 DebugText("二维模组：D01\r\n");
                 Mode_2D_txt = "a";
-                MODE_2D_ContrilChange(mode);
+                MODE_2D_ControlChange(mode);
             }
             else
             {
@@ -365,7 +365,7 @@ namespace QRcode_Barcode_Tool
                 lblMode_2D.Text = "Z02";
                 DebugText("二维模组：Z02\r\n");
                 Mode_2D_txt = "b";
-                MODE_2D_ContrilChange(mode);
+                MODE_2D_ControlChange(mode);
             }
             // When SetCode_06 is off, Mode_2D_txt becomes "c" for either module. It is set before
             // cmb203_Changed and FormName so that they see the final value.
@@ -382,7 +382,7 @@ namespace QRcode_Barcode_Tool
         /// Afterwards exactly one of the two combo sets is visible. The lists must hold only
         /// ComboBox items, because the foreach cast throws on anything else.
         /// </summary>
-        private void MODE_2D_ContrilChange(int mode)
+        private void MODE_2D_ControlChange(int mode)
         {
             if (mode == 1)
             {

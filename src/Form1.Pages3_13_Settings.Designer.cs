@@ -1296,7 +1296,7 @@ namespace QRcode_Barcode_Tool
                 resources.ApplyResources(this.btn015_COMchange, "btn015_COMchange");
                 this.btn015_COMchange.Name = "btn015_COMchange";
                 this.btn015_COMchange.UseVisualStyleBackColor = true;
-                this.btn015_COMchange.Click += new System.EventHandler(this.btn0_2_7COMchange_Click);
+                this.btn015_COMchange.Click += new System.EventHandler(this.btn015_COMchange_Click);
                 // 
                 // lbl013_COM
                 // 

@@ -901,7 +901,7 @@ namespace QRcode_Barcode_Tool
             this.lstb_11_1_SelectChar.MultiColumn = true;
             this.lstb_11_1_SelectChar.Name = "lstb_11_1_SelectChar";
             this.helpProvider1.SetShowHelp(this.lstb_11_1_SelectChar, ((bool)(resources.GetObject("lstb_11_1_SelectChar.ShowHelp"))));
-            this.lstb_11_1_SelectChar.SelectedIndexChanged += new System.EventHandler(this.lstb88_SelectedIndexChanged);
+            this.lstb_11_1_SelectChar.SelectedIndexChanged += new System.EventHandler(this.lstb_11_SelectChar_SelectedIndexChanged);
             // 
             // tbp_11_2_SelectChar
             // 
@@ -1025,7 +1025,7 @@ namespace QRcode_Barcode_Tool
             this.lstb_11_2_SelectChar.MultiColumn = true;
             this.lstb_11_2_SelectChar.Name = "lstb_11_2_SelectChar";
             this.helpProvider1.SetShowHelp(this.lstb_11_2_SelectChar, ((bool)(resources.GetObject("lstb_11_2_SelectChar.ShowHelp"))));
-            this.lstb_11_2_SelectChar.SelectedIndexChanged += new System.EventHandler(this.lstb88_SelectedIndexChanged);
+            this.lstb_11_2_SelectChar.SelectedIndexChanged += new System.EventHandler(this.lstb_11_SelectChar_SelectedIndexChanged);
             // 
             // tbp_11_3_SelectChar03
             // 
@@ -1097,7 +1097,7 @@ namespace QRcode_Barcode_Tool
             this.lstb_11_3_SelectChar.MultiColumn = true;
             this.lstb_11_3_SelectChar.Name = "lstb_11_3_SelectChar";
             this.helpProvider1.SetShowHelp(this.lstb_11_3_SelectChar, ((bool)(resources.GetObject("lstb_11_3_SelectChar.ShowHelp"))));
-            this.lstb_11_3_SelectChar.SelectedIndexChanged += new System.EventHandler(this.lstb88_SelectedIndexChanged);
+            this.lstb_11_3_SelectChar.SelectedIndexChanged += new System.EventHandler(this.lstb_11_SelectChar_SelectedIndexChanged);
             // 
             // toolStrip1
             // 

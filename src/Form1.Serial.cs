@@ -274,7 +274,7 @@ namespace QRcode_Barcode_Tool
 			Auto_YNCOM_close_Serial();
 		}
 
-		private void btn0_2_7COMchange_Click(object sender, EventArgs e)
+		private void btn015_COMchange_Click(object sender, EventArgs e)
 		{
 			if (sender == btn015_COMchange)
 			{
@@ -471,7 +471,7 @@ namespace QRcode_Barcode_Tool
 			{
 				if (charType == "添加字符")
 				{
-					lst8_2_1.Add(character);
+					lst11_2_1.Add(character);
 					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, character);
 					txt11_2_4.Text = string.Concat(txt11_2_4.Text, character);
 					ASCII_11_2_1 = string.Concat(ASCII_11_2_1, decimalCode);
@@ -479,7 +479,7 @@ namespace QRcode_Barcode_Tool
 				}
 				if (charType == "被替换字符")
 				{
-					lst8_3_1.Add(character);
+					lst11_3_1.Add(character);
 					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, character);
 					txt11_3_1.Text = string.Concat(txt11_3_1.Text, character);
 					ASCII_11_3_1 = string.Concat(ASCII_11_3_1, decimalCode);
@@ -487,7 +487,7 @@ namespace QRcode_Barcode_Tool
 				}
 				if (charType == "替换字符")
 				{
-					lst8_3_2.Add(character);
+					lst11_3_2.Add(character);
 					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, character);
 					txt11_3_2.Text = string.Concat(txt11_3_2.Text, character);
 					ASCII_11_3_2 = string.Concat(ASCII_11_3_2, decimalCode);
@@ -495,7 +495,7 @@ namespace QRcode_Barcode_Tool
 				}
 				if (charType == "隐藏字符")
 				{
-					lst8_5_1.Add(character);
+					lst11_5_1.Add(character);
 					txt_11_Char_show.Text = string.Concat(txt_11_Char_show.Text, character);
 					txb11_5_3.Text = string.Concat(txb11_5_3.Text, character);
 					ASCII_11_5_1 = string.Concat(ASCII_11_5_1, decimalCode);

@@ -15,16 +15,16 @@ namespace QRcode_Barcode_Tool
         }
 
         /// <summary>已生成的图片（Code 128 FNC）直接显示</summary>
-        public void codeOK(Image picture, string kind, string language)
+        public void ShowCode(Image picture, string kind, string language)
         {
             pbCode2.BackgroundImage = picture;
             SetTitle(kind, language);
         }
 
         /// <summary>按条码类型 kind 生成 text 的条码并显示</summary>
-        public void codeOK(string text, string kind, string language)
+        public void ShowCode(string text, string kind, string language)
         {
-            pbCode2.BackgroundImage = BarcodeHelper.Generate4(text, pbCode2.Width, pbCode2.Height, kind);
+            pbCode2.BackgroundImage = BarcodeHelper.GenerateBarcode(text, pbCode2.Width, pbCode2.Height, kind);
             SetTitle(kind, language);
         }
 
